@@ -1,0 +1,527 @@
+namespace Ralvirix.TorviNex.TabPage
+{
+    partial class TabPage_Other_MB33PCL
+    {
+        /// <summary> 
+        /// 必要なデザイナ変数です。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary> 
+        /// 使用中のリソースをすべてクリーンアップします。
+        /// </summary>
+        /// <param name="disposing">マネージ リソースを破棄する場合は true を指定し、その他の場合は false を指定します。</param>
+        protected override void Dispose( bool disposing )
+        {
+            if( disposing && (components != null) )
+            {
+                components.Dispose();
+            }
+            base.Dispose( disposing );
+        }
+
+        #region コンポーネント デザイナで生成されたコード
+
+        /// <summary>
+        /// デザイナ サポートに必要なメソッドです。このメソッドの内容を
+        /// コード エディタで変更しないでください。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.field_LabelName23 = new Field_LabelName();
+            this.field_ComboBox15 = new Field_ComboBox();
+            this.field_NumericUpDown5 = new Field_NumericUpDown();
+            this.field_LabelName13 = new Field_LabelName();
+            this.field_TrackBar2 = new Field_TrackBar();
+            this.field_NumericUpDown6 = new Field_NumericUpDown();
+            this.field_LabelName14 = new Field_LabelName();
+            this.field_TrackBar5 = new Field_TrackBar();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.field_LabelName2 = new Field_LabelName();
+            this.field_ComboBox2 = new Field_ComboBox();
+            this.field_NumericUpDown3 = new Field_NumericUpDown();
+            this.field_LabelName11 = new Field_LabelName();
+            this.field_LabelName16 = new Field_LabelName();
+            this.field_TrackBar3 = new Field_TrackBar();
+            this.field_LabelName1 = new Field_LabelName();
+            this.field_ComboBox1 = new Field_ComboBox();
+            this.field_ComboBox13 = new Field_ComboBox();
+            this.field_LabelName5 = new Field_LabelName();
+            this.field_ComboBox9 = new Field_ComboBox();
+            this.field_LabelName12 = new Field_LabelName();
+            this.field_LabelName4 = new Field_LabelName();
+            this.field_ComboBox16 = new Field_ComboBox();
+            this.field_ComboBox12 = new Field_ComboBox();
+            this.field_LabelName22 = new Field_LabelName();
+            this.field_ComboBox14 = new Field_ComboBox();
+            this.field_LabelName10 = new Field_LabelName();
+            this.field_ComboBox8 = new Field_ComboBox();
+            this.field_LabelName9 = new Field_LabelName();
+            this.field_ComboBox7 = new Field_ComboBox();
+            this.field_LabelName3 = new Field_LabelName();
+            this.field_ComboBox6 = new Field_ComboBox();
+            ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar5)).BeginInit();
+            this.groupBox1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar3)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // field_LabelName23
+            // 
+            this.field_LabelName23.AutoSize = true;
+            this.field_LabelName23.Field = eField.A0014_0_02_For232;
+            this.field_LabelName23.Location = new System.Drawing.Point(8, 239);
+            this.field_LabelName23.Name = "field_LabelName23";
+            this.field_LabelName23.Size = new System.Drawing.Size(222, 12);
+            this.field_LabelName23.TabIndex = 50;
+            this.field_LabelName23.Text = "Serial Communication Baud Rate[14H.1-0]";
+            // 
+            // field_ComboBox15
+            // 
+            this.field_ComboBox15.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.field_ComboBox15.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.field_ComboBox15.Field = eField.A0014_0_02_For232;
+            this.field_ComboBox15.FormattingEnabled = true;
+            this.field_ComboBox15.Location = new System.Drawing.Point(228, 254);
+            this.field_ComboBox15.Maximum = 0;
+            this.field_ComboBox15.Minimum = 0;
+            this.field_ComboBox15.Name = "field_ComboBox15";
+            this.field_ComboBox15.Size = new System.Drawing.Size(395, 20);
+            this.field_ComboBox15.TabIndex = 51;
+            this.field_ComboBox15.Value = -1;
+            // 
+            // field_NumericUpDown5
+            // 
+            this.field_NumericUpDown5.Field = eField.A0026_0_16_FORRICOHVGA;
+            this.field_NumericUpDown5.Location = new System.Drawing.Point(226, 131);
+            this.field_NumericUpDown5.MoveNextCtrlByEnterKey = true;
+            this.field_NumericUpDown5.Name = "field_NumericUpDown5";
+            this.field_NumericUpDown5.Size = new System.Drawing.Size(58, 19);
+            this.field_NumericUpDown5.TabIndex = 44;
+            this.field_NumericUpDown5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // field_LabelName13
+            // 
+            this.field_LabelName13.AutoSize = true;
+            this.field_LabelName13.Field = eField.A0026_0_16_FORRICOHVGA;
+            this.field_LabelName13.Location = new System.Drawing.Point(6, 114);
+            this.field_LabelName13.Name = "field_LabelName13";
+            this.field_LabelName13.Size = new System.Drawing.Size(259, 12);
+            this.field_LabelName13.TabIndex = 43;
+            this.field_LabelName13.Text = "Variable Partial Scanning Effective Line[26H,27H]";
+            // 
+            // field_TrackBar2
+            // 
+            this.field_TrackBar2.AutoSize = false;
+            this.field_TrackBar2.Field = eField.A0026_0_16_FORRICOHVGA;
+            this.field_TrackBar2.Location = new System.Drawing.Point(290, 131);
+            this.field_TrackBar2.Maximum = 1;
+            this.field_TrackBar2.MoveNextCtrlByEnterKey = true;
+            this.field_TrackBar2.Name = "field_TrackBar2";
+            this.field_TrackBar2.Size = new System.Drawing.Size(331, 19);
+            this.field_TrackBar2.TabIndex = 45;
+            this.field_TrackBar2.TickStyle = System.Windows.Forms.TickStyle.None;
+            // 
+            // field_NumericUpDown6
+            // 
+            this.field_NumericUpDown6.Field = eField.A0024_0_16_FORRICOHVGA;
+            this.field_NumericUpDown6.Location = new System.Drawing.Point(226, 87);
+            this.field_NumericUpDown6.MoveNextCtrlByEnterKey = true;
+            this.field_NumericUpDown6.Name = "field_NumericUpDown6";
+            this.field_NumericUpDown6.Size = new System.Drawing.Size(58, 19);
+            this.field_NumericUpDown6.TabIndex = 41;
+            this.field_NumericUpDown6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // field_LabelName14
+            // 
+            this.field_LabelName14.AutoSize = true;
+            this.field_LabelName14.Field = eField.A0024_0_16_FORRICOHVGA;
+            this.field_LabelName14.Location = new System.Drawing.Point(6, 72);
+            this.field_LabelName14.Name = "field_LabelName14";
+            this.field_LabelName14.Size = new System.Drawing.Size(238, 12);
+            this.field_LabelName14.TabIndex = 40;
+            this.field_LabelName14.Text = "Variable Partial Scanning Start Line[24H,25H]";
+            // 
+            // field_TrackBar5
+            // 
+            this.field_TrackBar5.AutoSize = false;
+            this.field_TrackBar5.Field = eField.A0024_0_16_FORRICOHVGA;
+            this.field_TrackBar5.Location = new System.Drawing.Point(290, 87);
+            this.field_TrackBar5.Maximum = 1;
+            this.field_TrackBar5.MoveNextCtrlByEnterKey = true;
+            this.field_TrackBar5.Name = "field_TrackBar5";
+            this.field_TrackBar5.Size = new System.Drawing.Size(331, 19);
+            this.field_TrackBar5.TabIndex = 42;
+            this.field_TrackBar5.TickStyle = System.Windows.Forms.TickStyle.None;
+            // 
+            // groupBox1
+            // 
+            this.groupBox1.Controls.Add(this.field_LabelName2);
+            this.groupBox1.Controls.Add(this.field_ComboBox2);
+            this.groupBox1.Controls.Add(this.field_NumericUpDown3);
+            this.groupBox1.Controls.Add(this.field_LabelName23);
+            this.groupBox1.Controls.Add(this.field_LabelName11);
+            this.groupBox1.Controls.Add(this.field_LabelName16);
+            this.groupBox1.Controls.Add(this.field_TrackBar3);
+            this.groupBox1.Controls.Add(this.field_ComboBox15);
+            this.groupBox1.Controls.Add(this.field_LabelName1);
+            this.groupBox1.Controls.Add(this.field_ComboBox1);
+            this.groupBox1.Controls.Add(this.field_ComboBox13);
+            this.groupBox1.Controls.Add(this.field_LabelName5);
+            this.groupBox1.Controls.Add(this.field_ComboBox9);
+            this.groupBox1.Controls.Add(this.field_LabelName12);
+            this.groupBox1.Controls.Add(this.field_LabelName4);
+            this.groupBox1.Controls.Add(this.field_ComboBox16);
+            this.groupBox1.Controls.Add(this.field_ComboBox12);
+            this.groupBox1.Controls.Add(this.field_NumericUpDown5);
+            this.groupBox1.Controls.Add(this.field_LabelName13);
+            this.groupBox1.Controls.Add(this.field_TrackBar2);
+            this.groupBox1.Controls.Add(this.field_NumericUpDown6);
+            this.groupBox1.Controls.Add(this.field_LabelName14);
+            this.groupBox1.Controls.Add(this.field_LabelName22);
+            this.groupBox1.Controls.Add(this.field_TrackBar5);
+            this.groupBox1.Controls.Add(this.field_ComboBox14);
+            this.groupBox1.Controls.Add(this.field_LabelName10);
+            this.groupBox1.Controls.Add(this.field_ComboBox8);
+            this.groupBox1.Controls.Add(this.field_LabelName9);
+            this.groupBox1.Controls.Add(this.field_ComboBox7);
+            this.groupBox1.Controls.Add(this.field_LabelName3);
+            this.groupBox1.Controls.Add(this.field_ComboBox6);
+            this.groupBox1.Location = new System.Drawing.Point(3, 3);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(629, 457);
+            this.groupBox1.TabIndex = 33;
+            this.groupBox1.TabStop = false;
+            this.groupBox1.Text = "Other";
+            // 
+            // field_LabelName2
+            // 
+            this.field_LabelName2.AutoSize = true;
+            this.field_LabelName2.Field = eField.A0012_1_01_FORRICOH;
+            this.field_LabelName2.Location = new System.Drawing.Point(8, 429);
+            this.field_LabelName2.Name = "field_LabelName2";
+            this.field_LabelName2.Size = new System.Drawing.Size(97, 12);
+            this.field_LabelName2.TabIndex = 76;
+            this.field_LabelName2.Text = "PoCL Light[12H.1]";
+            // 
+            // field_ComboBox2
+            // 
+            this.field_ComboBox2.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.field_ComboBox2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.field_ComboBox2.Field = eField.A0012_1_01_FORRICOH;
+            this.field_ComboBox2.FormattingEnabled = true;
+            this.field_ComboBox2.Location = new System.Drawing.Point(228, 426);
+            this.field_ComboBox2.Maximum = 0;
+            this.field_ComboBox2.Minimum = 0;
+            this.field_ComboBox2.Name = "field_ComboBox2";
+            this.field_ComboBox2.Size = new System.Drawing.Size(395, 20);
+            this.field_ComboBox2.TabIndex = 77;
+            this.field_ComboBox2.Value = -1;
+            // 
+            // field_NumericUpDown3
+            // 
+            this.field_NumericUpDown3.Field = eField.A003E_0_16_FORRICOH;
+            this.field_NumericUpDown3.Location = new System.Drawing.Point(228, 323);
+            this.field_NumericUpDown3.MoveNextCtrlByEnterKey = true;
+            this.field_NumericUpDown3.Name = "field_NumericUpDown3";
+            this.field_NumericUpDown3.Size = new System.Drawing.Size(58, 19);
+            this.field_NumericUpDown3.TabIndex = 37;
+            this.field_NumericUpDown3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // field_LabelName11
+            // 
+            this.field_LabelName11.AutoSize = true;
+            this.field_LabelName11.Field = eField.A003E_0_16_FORRICOH;
+            this.field_LabelName11.Location = new System.Drawing.Point(8, 308);
+            this.field_LabelName11.Name = "field_LabelName11";
+            this.field_LabelName11.Size = new System.Drawing.Size(226, 12);
+            this.field_LabelName11.TabIndex = 36;
+            this.field_LabelName11.Text = "Test Pattern Variable Gray Level[3EH,3FH]";
+            // 
+            // field_LabelName16
+            // 
+            this.field_LabelName16.AutoSize = true;
+            this.field_LabelName16.Field = eField.A0011_5_02_FORRICOHVGA;
+            this.field_LabelName16.Location = new System.Drawing.Point(6, 211);
+            this.field_LabelName16.Name = "field_LabelName16";
+            this.field_LabelName16.Size = new System.Drawing.Size(113, 12);
+            this.field_LabelName16.TabIndex = 34;
+            this.field_LabelName16.Text = "Frame Rate[11H.6-5]";
+            // 
+            // field_TrackBar3
+            // 
+            this.field_TrackBar3.AutoSize = false;
+            this.field_TrackBar3.Field = eField.A003E_0_16_FORRICOH;
+            this.field_TrackBar3.Location = new System.Drawing.Point(292, 323);
+            this.field_TrackBar3.Maximum = 1;
+            this.field_TrackBar3.MoveNextCtrlByEnterKey = true;
+            this.field_TrackBar3.Name = "field_TrackBar3";
+            this.field_TrackBar3.Size = new System.Drawing.Size(331, 19);
+            this.field_TrackBar3.TabIndex = 35;
+            this.field_TrackBar3.TickStyle = System.Windows.Forms.TickStyle.None;
+            // 
+            // field_LabelName1
+            // 
+            this.field_LabelName1.AutoSize = true;
+            this.field_LabelName1.Field = eField.A0079_0_06_FORRICOH;
+            this.field_LabelName1.Location = new System.Drawing.Point(8, 377);
+            this.field_LabelName1.Name = "field_LabelName1";
+            this.field_LabelName1.Size = new System.Drawing.Size(125, 12);
+            this.field_LabelName1.TabIndex = 26;
+            this.field_LabelName1.Text = "Postarizations[79H.5-0]";
+            // 
+            // field_ComboBox1
+            // 
+            this.field_ComboBox1.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.field_ComboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.field_ComboBox1.Field = eField.A0079_0_06_FORRICOH;
+            this.field_ComboBox1.FormattingEnabled = true;
+            this.field_ComboBox1.Location = new System.Drawing.Point(228, 374);
+            this.field_ComboBox1.Maximum = 0;
+            this.field_ComboBox1.Minimum = 0;
+            this.field_ComboBox1.Name = "field_ComboBox1";
+            this.field_ComboBox1.Size = new System.Drawing.Size(395, 20);
+            this.field_ComboBox1.TabIndex = 25;
+            this.field_ComboBox1.Value = -1;
+            // 
+            // field_ComboBox13
+            // 
+            this.field_ComboBox13.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.field_ComboBox13.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.field_ComboBox13.Field = eField.A0011_5_02_FORRICOHVGA;
+            this.field_ComboBox13.FormattingEnabled = true;
+            this.field_ComboBox13.Location = new System.Drawing.Point(226, 208);
+            this.field_ComboBox13.Maximum = 0;
+            this.field_ComboBox13.Minimum = 0;
+            this.field_ComboBox13.Name = "field_ComboBox13";
+            this.field_ComboBox13.Size = new System.Drawing.Size(395, 20);
+            this.field_ComboBox13.TabIndex = 33;
+            this.field_ComboBox13.Value = -1;
+            // 
+            // field_LabelName5
+            // 
+            this.field_LabelName5.AutoSize = true;
+            this.field_LabelName5.Field = eField.A0079_7_01;
+            this.field_LabelName5.Location = new System.Drawing.Point(8, 351);
+            this.field_LabelName5.Name = "field_LabelName5";
+            this.field_LabelName5.Size = new System.Drawing.Size(184, 12);
+            this.field_LabelName5.TabIndex = 24;
+            this.field_LabelName5.Text = "Negative/Positive Selection[79H.7]";
+            // 
+            // field_ComboBox9
+            // 
+            this.field_ComboBox9.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.field_ComboBox9.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.field_ComboBox9.Field = eField.A0079_7_01;
+            this.field_ComboBox9.FormattingEnabled = true;
+            this.field_ComboBox9.Location = new System.Drawing.Point(228, 348);
+            this.field_ComboBox9.Maximum = 0;
+            this.field_ComboBox9.Minimum = 0;
+            this.field_ComboBox9.Name = "field_ComboBox9";
+            this.field_ComboBox9.Size = new System.Drawing.Size(395, 20);
+            this.field_ComboBox9.TabIndex = 23;
+            this.field_ComboBox9.Value = -1;
+            // 
+            // field_LabelName12
+            // 
+            this.field_LabelName12.AutoSize = true;
+            this.field_LabelName12.Field = eField.A0011_4_01_FORRICOH;
+            this.field_LabelName12.Location = new System.Drawing.Point(8, 403);
+            this.field_LabelName12.Name = "field_LabelName12";
+            this.field_LabelName12.Size = new System.Drawing.Size(155, 12);
+            this.field_LabelName12.TabIndex = 74;
+            this.field_LabelName12.Text = "Harf-smear Reduction[11H.4]";
+            // 
+            // field_LabelName4
+            // 
+            this.field_LabelName4.AutoSize = true;
+            this.field_LabelName4.Field = eField.A0078_0_04_FORRICOH;
+            this.field_LabelName4.Location = new System.Drawing.Point(8, 283);
+            this.field_LabelName4.Name = "field_LabelName4";
+            this.field_LabelName4.Size = new System.Drawing.Size(123, 12);
+            this.field_LabelName4.TabIndex = 22;
+            this.field_LabelName4.Text = "Test Patterns[78H.3-0]";
+            // 
+            // field_ComboBox16
+            // 
+            this.field_ComboBox16.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.field_ComboBox16.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.field_ComboBox16.Field = eField.A0011_4_01_FORRICOH;
+            this.field_ComboBox16.FormattingEnabled = true;
+            this.field_ComboBox16.Location = new System.Drawing.Point(228, 400);
+            this.field_ComboBox16.Maximum = 0;
+            this.field_ComboBox16.Minimum = 0;
+            this.field_ComboBox16.Name = "field_ComboBox16";
+            this.field_ComboBox16.Size = new System.Drawing.Size(395, 20);
+            this.field_ComboBox16.TabIndex = 75;
+            this.field_ComboBox16.Value = -1;
+            // 
+            // field_ComboBox12
+            // 
+            this.field_ComboBox12.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.field_ComboBox12.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.field_ComboBox12.Field = eField.A0078_0_04_FORRICOH;
+            this.field_ComboBox12.FormattingEnabled = true;
+            this.field_ComboBox12.Location = new System.Drawing.Point(228, 280);
+            this.field_ComboBox12.Maximum = 0;
+            this.field_ComboBox12.Minimum = 0;
+            this.field_ComboBox12.Name = "field_ComboBox12";
+            this.field_ComboBox12.Size = new System.Drawing.Size(395, 20);
+            this.field_ComboBox12.TabIndex = 21;
+            this.field_ComboBox12.Value = -1;
+            // 
+            // field_LabelName22
+            // 
+            this.field_LabelName22.AutoSize = true;
+            this.field_LabelName22.Field = eField.A0012_6_02_ForR8;
+            this.field_LabelName22.Location = new System.Drawing.Point(6, 185);
+            this.field_LabelName22.Name = "field_LabelName22";
+            this.field_LabelName22.Size = new System.Drawing.Size(178, 12);
+            this.field_LabelName22.TabIndex = 68;
+            this.field_LabelName22.Text = "Output Format Selection[12H.7-6]";
+            // 
+            // field_ComboBox14
+            // 
+            this.field_ComboBox14.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.field_ComboBox14.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.field_ComboBox14.Field = eField.A0012_6_02_ForR8;
+            this.field_ComboBox14.FormattingEnabled = true;
+            this.field_ComboBox14.Location = new System.Drawing.Point(226, 182);
+            this.field_ComboBox14.Maximum = 0;
+            this.field_ComboBox14.Minimum = 0;
+            this.field_ComboBox14.Name = "field_ComboBox14";
+            this.field_ComboBox14.Size = new System.Drawing.Size(395, 20);
+            this.field_ComboBox14.TabIndex = 69;
+            this.field_ComboBox14.Value = -1;
+            // 
+            // field_LabelName10
+            // 
+            this.field_LabelName10.AutoSize = true;
+            this.field_LabelName10.Field = eField.A0010_4_01;
+            this.field_LabelName10.Location = new System.Drawing.Point(6, 159);
+            this.field_LabelName10.Name = "field_LabelName10";
+            this.field_LabelName10.Size = new System.Drawing.Size(110, 12);
+            this.field_LabelName10.TabIndex = 66;
+            this.field_LabelName10.Text = "Binning Mode[10H.4]";
+            // 
+            // field_ComboBox8
+            // 
+            this.field_ComboBox8.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.field_ComboBox8.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.field_ComboBox8.Field = eField.A0010_4_01;
+            this.field_ComboBox8.FormattingEnabled = true;
+            this.field_ComboBox8.Location = new System.Drawing.Point(226, 156);
+            this.field_ComboBox8.Maximum = 0;
+            this.field_ComboBox8.Minimum = 0;
+            this.field_ComboBox8.Name = "field_ComboBox8";
+            this.field_ComboBox8.Size = new System.Drawing.Size(395, 20);
+            this.field_ComboBox8.TabIndex = 67;
+            this.field_ComboBox8.Value = -1;
+            // 
+            // field_LabelName9
+            // 
+            this.field_LabelName9.AutoSize = true;
+            this.field_LabelName9.Field = eField.A0010_3_01_FORRICOH;
+            this.field_LabelName9.Location = new System.Drawing.Point(6, 21);
+            this.field_LabelName9.Name = "field_LabelName9";
+            this.field_LabelName9.Size = new System.Drawing.Size(118, 12);
+            this.field_LabelName9.TabIndex = 64;
+            this.field_LabelName9.Text = "Scanning Mode[10H.3]";
+            // 
+            // field_ComboBox7
+            // 
+            this.field_ComboBox7.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.field_ComboBox7.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.field_ComboBox7.Field = eField.A0010_3_01_FORRICOH;
+            this.field_ComboBox7.FormattingEnabled = true;
+            this.field_ComboBox7.Location = new System.Drawing.Point(226, 18);
+            this.field_ComboBox7.Maximum = 0;
+            this.field_ComboBox7.Minimum = 0;
+            this.field_ComboBox7.Name = "field_ComboBox7";
+            this.field_ComboBox7.Size = new System.Drawing.Size(395, 20);
+            this.field_ComboBox7.TabIndex = 65;
+            this.field_ComboBox7.Value = -1;
+            // 
+            // field_LabelName3
+            // 
+            this.field_LabelName3.AutoSize = true;
+            this.field_LabelName3.Field = eField.A0011_0_03_FORRICOH;
+            this.field_LabelName3.Location = new System.Drawing.Point(6, 47);
+            this.field_LabelName3.Name = "field_LabelName3";
+            this.field_LabelName3.Size = new System.Drawing.Size(136, 12);
+            this.field_LabelName3.TabIndex = 62;
+            this.field_LabelName3.Text = "Partial Scanning[11H.2-0]";
+            // 
+            // field_ComboBox6
+            // 
+            this.field_ComboBox6.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.field_ComboBox6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.field_ComboBox6.Field = eField.A0011_0_03_FORRICOH;
+            this.field_ComboBox6.FormattingEnabled = true;
+            this.field_ComboBox6.Location = new System.Drawing.Point(226, 44);
+            this.field_ComboBox6.Maximum = 0;
+            this.field_ComboBox6.Minimum = 0;
+            this.field_ComboBox6.Name = "field_ComboBox6";
+            this.field_ComboBox6.Size = new System.Drawing.Size(395, 20);
+            this.field_ComboBox6.TabIndex = 63;
+            this.field_ComboBox6.Value = -1;
+            // 
+            // TabPage_Other_MB33PCL
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.groupBox1);
+            this.Name = "TabPage_Other_MB33PCL";
+            this.Size = new System.Drawing.Size(638, 470);
+            this.TabName = "Other";
+            ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar5)).EndInit();
+            this.groupBox1.ResumeLayout(false);
+            this.groupBox1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.field_TrackBar3)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private Field_LabelName field_LabelName23;
+        private Field_ComboBox field_ComboBox15;
+        private Field_NumericUpDown field_NumericUpDown6;
+        private Field_LabelName field_LabelName14;
+        private Field_TrackBar field_TrackBar5;
+        private Field_NumericUpDown field_NumericUpDown5;
+        private Field_LabelName field_LabelName13;
+        private Field_TrackBar field_TrackBar2;
+        private System.Windows.Forms.GroupBox groupBox1;
+        private Field_LabelName field_LabelName22;
+        private Field_ComboBox field_ComboBox14;
+        private Field_LabelName field_LabelName10;
+        private Field_ComboBox field_ComboBox8;
+        private Field_LabelName field_LabelName9;
+        private Field_ComboBox field_ComboBox7;
+        private Field_LabelName field_LabelName3;
+        private Field_ComboBox field_ComboBox6;
+        private Field_LabelName field_LabelName1;
+        private Field_ComboBox field_ComboBox1;
+        private Field_LabelName field_LabelName5;
+        private Field_ComboBox field_ComboBox9;
+        private Field_LabelName field_LabelName4;
+        private Field_ComboBox field_ComboBox12;
+        private Field_NumericUpDown field_NumericUpDown3;
+        private Field_LabelName field_LabelName11;
+        private Field_TrackBar field_TrackBar3;
+        private Field_LabelName field_LabelName16;
+        private Field_ComboBox field_ComboBox13;
+        private Field_LabelName field_LabelName12;
+        private Field_ComboBox field_ComboBox16;
+        private Field_LabelName field_LabelName2;
+        private Field_ComboBox field_ComboBox2;
+    }
+}
