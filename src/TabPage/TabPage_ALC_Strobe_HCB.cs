@@ -144,84 +144,84 @@ namespace Ralvirix.TorviNex.TabPage
 		/// </summary>
 		private void InitializeComponent()
 		{
-            this.field_NumericUpDown17 = new Ralvirix.TorviNex.TabPage.Field_NumericUpDown();
+            this.field_NumericUpDown17 = new Ralvirix.TorviNex.Field_NumericUpDown();
             this.groupBox5 = new System.Windows.Forms.GroupBox();
-            this.field_NumericUpDown3 = new Ralvirix.TorviNex.TabPage.Field_NumericUpDown();
-            this.field_LabelName18 = new Ralvirix.TorviNex.TabPage.Field_LabelName();
-            this.field_TrackBar3 = new Ralvirix.TorviNex.TabPage.Field_TrackBar();
-            this.field_LabelName15 = new Ralvirix.TorviNex.TabPage.Field_LabelName();
-            this.field_TrackBar17 = new Ralvirix.TorviNex.TabPage.Field_TrackBar();
-            this.field_LabelName17 = new Ralvirix.TorviNex.TabPage.Field_LabelName();
-            this.field_NumericUpDown2 = new Ralvirix.TorviNex.TabPage.Field_NumericUpDown();
-            this.field_ComboBox4 = new Ralvirix.TorviNex.TabPage.Field_ComboBox();
-            this.field_DispInfo2 = new Ralvirix.TorviNex.TabPage.Field_DispInfo();
-            this.field_LabelName2 = new Ralvirix.TorviNex.TabPage.Field_LabelName();
-            this.field_TrackBar2 = new Ralvirix.TorviNex.TabPage.Field_TrackBar();
-            this.field_NumericUpDown10 = new Ralvirix.TorviNex.TabPage.Field_NumericUpDown();
-            this.field_LabelName14 = new Ralvirix.TorviNex.TabPage.Field_LabelName();
-            this.field_ComboBox3 = new Ralvirix.TorviNex.TabPage.Field_ComboBox();
-            this.field_NumericUpDown13 = new Ralvirix.TorviNex.TabPage.Field_NumericUpDown();
-            this.field_TrackBar13 = new Ralvirix.TorviNex.TabPage.Field_TrackBar();
-            this.field_LabelName3 = new Ralvirix.TorviNex.TabPage.Field_LabelName();
-            this.field_LabelName11 = new Ralvirix.TorviNex.TabPage.Field_LabelName();
-            this.field_NumericUpDown14 = new Ralvirix.TorviNex.TabPage.Field_NumericUpDown();
-            this.field_LabelName13 = new Ralvirix.TorviNex.TabPage.Field_LabelName();
-            this.field_TrackBar14 = new Ralvirix.TorviNex.TabPage.Field_TrackBar();
-            this.field_LabelName10 = new Ralvirix.TorviNex.TabPage.Field_LabelName();
-            this.field_TrackBar10 = new Ralvirix.TorviNex.TabPage.Field_TrackBar();
-            this.field_ComboBox2 = new Ralvirix.TorviNex.TabPage.Field_ComboBox();
-            this.field_DispInfo3 = new Ralvirix.TorviNex.TabPage.Field_DispInfo();
-            this.field_NumericUpDown11 = new Ralvirix.TorviNex.TabPage.Field_NumericUpDown();
-            this.field_LabelName6 = new Ralvirix.TorviNex.TabPage.Field_LabelName();
-            this.field_TrackBar11 = new Ralvirix.TorviNex.TabPage.Field_TrackBar();
-            this.field_LabelName9 = new Ralvirix.TorviNex.TabPage.Field_LabelName();
-            this.field_NumericUpDown12 = new Ralvirix.TorviNex.TabPage.Field_NumericUpDown();
+            this.field_NumericUpDown3 = new Ralvirix.TorviNex.Field_NumericUpDown();
+            this.field_LabelName18 = new Ralvirix.TorviNex.Field_LabelName();
+            this.field_TrackBar3 = new Ralvirix.TorviNex.Field_TrackBar();
+            this.field_LabelName15 = new Ralvirix.TorviNex.Field_LabelName();
+            this.field_TrackBar17 = new Ralvirix.TorviNex.Field_TrackBar();
+            this.field_LabelName17 = new Ralvirix.TorviNex.Field_LabelName();
+            this.field_NumericUpDown2 = new Ralvirix.TorviNex.Field_NumericUpDown();
+            this.field_ComboBox4 = new Ralvirix.TorviNex.Field_ComboBox();
+            this.field_DispInfo2 = new Ralvirix.TorviNex.Field_DispInfo();
+            this.field_LabelName2 = new Ralvirix.TorviNex.Field_LabelName();
+            this.field_TrackBar2 = new Ralvirix.TorviNex.Field_TrackBar();
+            this.field_NumericUpDown10 = new Ralvirix.TorviNex.Field_NumericUpDown();
+            this.field_LabelName14 = new Ralvirix.TorviNex.Field_LabelName();
+            this.field_ComboBox3 = new Ralvirix.TorviNex.Field_ComboBox();
+            this.field_NumericUpDown13 = new Ralvirix.TorviNex.Field_NumericUpDown();
+            this.field_TrackBar13 = new Ralvirix.TorviNex.Field_TrackBar();
+            this.field_LabelName3 = new Ralvirix.TorviNex.Field_LabelName();
+            this.field_LabelName11 = new Ralvirix.TorviNex.Field_LabelName();
+            this.field_NumericUpDown14 = new Ralvirix.TorviNex.Field_NumericUpDown();
+            this.field_LabelName13 = new Ralvirix.TorviNex.Field_LabelName();
+            this.field_TrackBar14 = new Ralvirix.TorviNex.Field_TrackBar();
+            this.field_LabelName10 = new Ralvirix.TorviNex.Field_LabelName();
+            this.field_TrackBar10 = new Ralvirix.TorviNex.Field_TrackBar();
+            this.field_ComboBox2 = new Ralvirix.TorviNex.Field_ComboBox();
+            this.field_DispInfo3 = new Ralvirix.TorviNex.Field_DispInfo();
+            this.field_NumericUpDown11 = new Ralvirix.TorviNex.Field_NumericUpDown();
+            this.field_LabelName6 = new Ralvirix.TorviNex.Field_LabelName();
+            this.field_TrackBar11 = new Ralvirix.TorviNex.Field_TrackBar();
+            this.field_LabelName9 = new Ralvirix.TorviNex.Field_LabelName();
+            this.field_NumericUpDown12 = new Ralvirix.TorviNex.Field_NumericUpDown();
             this.groupBox8 = new System.Windows.Forms.GroupBox();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.groupBox4 = new System.Windows.Forms.GroupBox();
-            this.field_TrackBar12 = new Ralvirix.TorviNex.TabPage.Field_TrackBar();
-            this.field_NumericUpDown9 = new Ralvirix.TorviNex.TabPage.Field_NumericUpDown();
-            this.field_NumericUpDown7 = new Ralvirix.TorviNex.TabPage.Field_NumericUpDown();
-            this.field_TrackBar8 = new Ralvirix.TorviNex.TabPage.Field_TrackBar();
-            this.field_LabelName16 = new Ralvirix.TorviNex.TabPage.Field_LabelName();
-            this.field_TrackBar9 = new Ralvirix.TorviNex.TabPage.Field_TrackBar();
-            this.field_DispInfo4 = new Ralvirix.TorviNex.TabPage.Field_DispInfo();
-            this.field_NumericUpDown8 = new Ralvirix.TorviNex.TabPage.Field_NumericUpDown();
-            this.field_LabelName12 = new Ralvirix.TorviNex.TabPage.Field_LabelName();
-            this.field_TrackBar7 = new Ralvirix.TorviNex.TabPage.Field_TrackBar();
-            this.field_LabelName22 = new Ralvirix.TorviNex.TabPage.Field_LabelName();
+            this.field_TrackBar12 = new Ralvirix.TorviNex.Field_TrackBar();
+            this.field_NumericUpDown9 = new Ralvirix.TorviNex.Field_NumericUpDown();
+            this.field_NumericUpDown7 = new Ralvirix.TorviNex.Field_NumericUpDown();
+            this.field_TrackBar8 = new Ralvirix.TorviNex.Field_TrackBar();
+            this.field_LabelName16 = new Ralvirix.TorviNex.Field_LabelName();
+            this.field_TrackBar9 = new Ralvirix.TorviNex.Field_TrackBar();
+            this.field_DispInfo4 = new Ralvirix.TorviNex.Field_DispInfo();
+            this.field_NumericUpDown8 = new Ralvirix.TorviNex.Field_NumericUpDown();
+            this.field_LabelName12 = new Ralvirix.TorviNex.Field_LabelName();
+            this.field_TrackBar7 = new Ralvirix.TorviNex.Field_TrackBar();
+            this.field_LabelName22 = new Ralvirix.TorviNex.Field_LabelName();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
-            this.field_NumericUpDown15 = new Ralvirix.TorviNex.TabPage.Field_NumericUpDown();
-            this.field_LabelName23 = new Ralvirix.TorviNex.TabPage.Field_LabelName();
-            this.field_TrackBar15 = new Ralvirix.TorviNex.TabPage.Field_TrackBar();
-            this.field_TrackBar16 = new Ralvirix.TorviNex.TabPage.Field_TrackBar();
-            this.field_NumericUpDown16 = new Ralvirix.TorviNex.TabPage.Field_NumericUpDown();
-            this.field_LabelName24 = new Ralvirix.TorviNex.TabPage.Field_LabelName();
+            this.field_NumericUpDown15 = new Ralvirix.TorviNex.Field_NumericUpDown();
+            this.field_LabelName23 = new Ralvirix.TorviNex.Field_LabelName();
+            this.field_TrackBar15 = new Ralvirix.TorviNex.Field_TrackBar();
+            this.field_TrackBar16 = new Ralvirix.TorviNex.Field_TrackBar();
+            this.field_NumericUpDown16 = new Ralvirix.TorviNex.Field_NumericUpDown();
+            this.field_LabelName24 = new Ralvirix.TorviNex.Field_LabelName();
             this.groupBox6 = new System.Windows.Forms.GroupBox();
-            this.field_LabelName25 = new Ralvirix.TorviNex.TabPage.Field_LabelName();
-            this.field_ComboBox6 = new Ralvirix.TorviNex.TabPage.Field_ComboBox();
-            this.field_NumericUpDown18 = new Ralvirix.TorviNex.TabPage.Field_NumericUpDown();
-            this.field_LabelName26 = new Ralvirix.TorviNex.TabPage.Field_LabelName();
-            this.field_TrackBar18 = new Ralvirix.TorviNex.TabPage.Field_TrackBar();
-            this.field_NumericUpDown19 = new Ralvirix.TorviNex.TabPage.Field_NumericUpDown();
-            this.field_LabelName27 = new Ralvirix.TorviNex.TabPage.Field_LabelName();
-            this.field_TrackBar19 = new Ralvirix.TorviNex.TabPage.Field_TrackBar();
-            this.field_LabelName28 = new Ralvirix.TorviNex.TabPage.Field_LabelName();
-            this.field_ComboBox7 = new Ralvirix.TorviNex.TabPage.Field_ComboBox();
-            this.field_DispInfo1 = new Ralvirix.TorviNex.TabPage.Field_DispInfo();
-            this.field_NumericUpDown20 = new Ralvirix.TorviNex.TabPage.Field_NumericUpDown();
-            this.field_LabelName29 = new Ralvirix.TorviNex.TabPage.Field_LabelName();
-            this.field_TrackBar20 = new Ralvirix.TorviNex.TabPage.Field_TrackBar();
-            this.field_NumericUpDown21 = new Ralvirix.TorviNex.TabPage.Field_NumericUpDown();
-            this.field_LabelName30 = new Ralvirix.TorviNex.TabPage.Field_LabelName();
-            this.field_TrackBar21 = new Ralvirix.TorviNex.TabPage.Field_TrackBar();
-            this.field_ComboBox8 = new Ralvirix.TorviNex.TabPage.Field_ComboBox();
+            this.field_LabelName25 = new Ralvirix.TorviNex.Field_LabelName();
+            this.field_ComboBox6 = new Ralvirix.TorviNex.Field_ComboBox();
+            this.field_NumericUpDown18 = new Ralvirix.TorviNex.Field_NumericUpDown();
+            this.field_LabelName26 = new Ralvirix.TorviNex.Field_LabelName();
+            this.field_TrackBar18 = new Ralvirix.TorviNex.Field_TrackBar();
+            this.field_NumericUpDown19 = new Ralvirix.TorviNex.Field_NumericUpDown();
+            this.field_LabelName27 = new Ralvirix.TorviNex.Field_LabelName();
+            this.field_TrackBar19 = new Ralvirix.TorviNex.Field_TrackBar();
+            this.field_LabelName28 = new Ralvirix.TorviNex.Field_LabelName();
+            this.field_ComboBox7 = new Ralvirix.TorviNex.Field_ComboBox();
+            this.field_DispInfo1 = new Ralvirix.TorviNex.Field_DispInfo();
+            this.field_NumericUpDown20 = new Ralvirix.TorviNex.Field_NumericUpDown();
+            this.field_LabelName29 = new Ralvirix.TorviNex.Field_LabelName();
+            this.field_TrackBar20 = new Ralvirix.TorviNex.Field_TrackBar();
+            this.field_NumericUpDown21 = new Ralvirix.TorviNex.Field_NumericUpDown();
+            this.field_LabelName30 = new Ralvirix.TorviNex.Field_LabelName();
+            this.field_TrackBar21 = new Ralvirix.TorviNex.Field_TrackBar();
+            this.field_ComboBox8 = new Ralvirix.TorviNex.Field_ComboBox();
             this.groupBox7 = new System.Windows.Forms.GroupBox();
-            this.field_LabelName31 = new Ralvirix.TorviNex.TabPage.Field_LabelName();
-            this.field_DispInfo5 = new Ralvirix.TorviNex.TabPage.Field_DispInfo();
-            this.field_NumericUpDown22 = new Ralvirix.TorviNex.TabPage.Field_NumericUpDown();
-            this.field_LabelName32 = new Ralvirix.TorviNex.TabPage.Field_LabelName();
-            this.field_TrackBar22 = new Ralvirix.TorviNex.TabPage.Field_TrackBar();
+            this.field_LabelName31 = new Ralvirix.TorviNex.Field_LabelName();
+            this.field_DispInfo5 = new Ralvirix.TorviNex.Field_DispInfo();
+            this.field_NumericUpDown22 = new Ralvirix.TorviNex.Field_NumericUpDown();
+            this.field_LabelName32 = new Ralvirix.TorviNex.Field_LabelName();
+            this.field_TrackBar22 = new Ralvirix.TorviNex.Field_TrackBar();
             this.groupBox9 = new System.Windows.Forms.GroupBox();
             this.groupBox10 = new System.Windows.Forms.GroupBox();
             this.groupBox11 = new System.Windows.Forms.GroupBox();
@@ -275,7 +275,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             // field_NumericUpDown17
             // 
-            this.field_NumericUpDown17.Field = Ralvirix.TorviNex.TabPage.eField.A001C_0_08_ForHCB;
+            this.field_NumericUpDown17.Field = Ralvirix.TorviNex.eField.A001C_0_08_ForHCB;
             this.field_NumericUpDown17.Location = new System.Drawing.Point(226, 47);
             this.field_NumericUpDown17.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown17.Name = "field_NumericUpDown17";
@@ -297,7 +297,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             // field_NumericUpDown3
             // 
-            this.field_NumericUpDown3.Field = Ralvirix.TorviNex.TabPage.eField.A001D_0_08_ForHCB;
+            this.field_NumericUpDown3.Field = Ralvirix.TorviNex.eField.A001D_0_08_ForHCB;
             this.field_NumericUpDown3.Location = new System.Drawing.Point(226, 18);
             this.field_NumericUpDown3.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown3.Name = "field_NumericUpDown3";
@@ -308,7 +308,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_LabelName18
             // 
             this.field_LabelName18.AutoSize = true;
-            this.field_LabelName18.Field = Ralvirix.TorviNex.TabPage.eField.A001D_0_08_ForHCB;
+            this.field_LabelName18.Field = Ralvirix.TorviNex.eField.A001D_0_08_ForHCB;
             this.field_LabelName18.Location = new System.Drawing.Point(6, 20);
             this.field_LabelName18.Name = "field_LabelName18";
             this.field_LabelName18.Size = new System.Drawing.Size(125, 12);
@@ -318,7 +318,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_TrackBar3
             // 
             this.field_TrackBar3.AutoSize = false;
-            this.field_TrackBar3.Field = Ralvirix.TorviNex.TabPage.eField.A001D_0_08_ForHCB;
+            this.field_TrackBar3.Field = Ralvirix.TorviNex.eField.A001D_0_08_ForHCB;
             this.field_TrackBar3.Location = new System.Drawing.Point(290, 18);
             this.field_TrackBar3.Maximum = 1;
             this.field_TrackBar3.MoveNextCtrlByEnterKey = true;
@@ -330,7 +330,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_LabelName15
             // 
             this.field_LabelName15.AutoSize = true;
-            this.field_LabelName15.Field = Ralvirix.TorviNex.TabPage.eField.A001C_0_08_ForHCB;
+            this.field_LabelName15.Field = Ralvirix.TorviNex.eField.A001C_0_08_ForHCB;
             this.field_LabelName15.Location = new System.Drawing.Point(6, 49);
             this.field_LabelName15.Name = "field_LabelName15";
             this.field_LabelName15.Size = new System.Drawing.Size(122, 12);
@@ -340,7 +340,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_TrackBar17
             // 
             this.field_TrackBar17.AutoSize = false;
-            this.field_TrackBar17.Field = Ralvirix.TorviNex.TabPage.eField.A001C_0_08_ForHCB;
+            this.field_TrackBar17.Field = Ralvirix.TorviNex.eField.A001C_0_08_ForHCB;
             this.field_TrackBar17.Location = new System.Drawing.Point(290, 47);
             this.field_TrackBar17.Maximum = 1;
             this.field_TrackBar17.MoveNextCtrlByEnterKey = true;
@@ -352,7 +352,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_LabelName17
             // 
             this.field_LabelName17.AutoSize = true;
-            this.field_LabelName17.Field = Ralvirix.TorviNex.TabPage.eField.A001E_1_01_ForHCB;
+            this.field_LabelName17.Field = Ralvirix.TorviNex.eField.A001E_1_01_ForHCB;
             this.field_LabelName17.Location = new System.Drawing.Point(6, 21);
             this.field_LabelName17.Name = "field_LabelName17";
             this.field_LabelName17.Size = new System.Drawing.Size(166, 12);
@@ -361,7 +361,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             // field_NumericUpDown2
             // 
-            this.field_NumericUpDown2.Field = Ralvirix.TorviNex.TabPage.eField.A0038_0_08_ForHCB;
+            this.field_NumericUpDown2.Field = Ralvirix.TorviNex.eField.A0038_0_08_ForHCB;
             this.field_NumericUpDown2.Location = new System.Drawing.Point(226, 18);
             this.field_NumericUpDown2.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown2.Name = "field_NumericUpDown2";
@@ -373,7 +373,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             this.field_ComboBox4.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox4.Field = Ralvirix.TorviNex.TabPage.eField.A001E_1_01_ForHCB;
+            this.field_ComboBox4.Field = Ralvirix.TorviNex.eField.A001E_1_01_ForHCB;
             this.field_ComboBox4.FormattingEnabled = true;
             this.field_ComboBox4.Location = new System.Drawing.Point(226, 18);
             this.field_ComboBox4.Maximum = 0;
@@ -385,7 +385,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             // field_DispInfo2
             // 
-            this.field_DispInfo2.DispInfo = Ralvirix.TorviNex.TabPage.eDispInfo.GainSWDisabled;
+            this.field_DispInfo2.DispInfo = Ralvirix.TorviNex.eDispInfo.GainSWDisabled;
             this.field_DispInfo2.Location = new System.Drawing.Point(226, 97);
             this.field_DispInfo2.Name = "field_DispInfo2";
             this.field_DispInfo2.ReadOnly = true;
@@ -396,7 +396,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_LabelName2
             // 
             this.field_LabelName2.AutoSize = true;
-            this.field_LabelName2.Field = Ralvirix.TorviNex.TabPage.eField.A0038_0_08_ForHCB;
+            this.field_LabelName2.Field = Ralvirix.TorviNex.eField.A0038_0_08_ForHCB;
             this.field_LabelName2.Location = new System.Drawing.Point(6, 20);
             this.field_LabelName2.Name = "field_LabelName2";
             this.field_LabelName2.Size = new System.Drawing.Size(96, 12);
@@ -406,7 +406,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_TrackBar2
             // 
             this.field_TrackBar2.AutoSize = false;
-            this.field_TrackBar2.Field = Ralvirix.TorviNex.TabPage.eField.A0038_0_08_ForHCB;
+            this.field_TrackBar2.Field = Ralvirix.TorviNex.eField.A0038_0_08_ForHCB;
             this.field_TrackBar2.Location = new System.Drawing.Point(290, 18);
             this.field_TrackBar2.Maximum = 1;
             this.field_TrackBar2.MoveNextCtrlByEnterKey = true;
@@ -417,7 +417,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             // field_NumericUpDown10
             // 
-            this.field_NumericUpDown10.Field = Ralvirix.TorviNex.TabPage.eField.A0030_0_08_FORRICOH;
+            this.field_NumericUpDown10.Field = Ralvirix.TorviNex.eField.A0030_0_08_FORRICOH;
             this.field_NumericUpDown10.Location = new System.Drawing.Point(226, 72);
             this.field_NumericUpDown10.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown10.Name = "field_NumericUpDown10";
@@ -428,7 +428,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_LabelName14
             // 
             this.field_LabelName14.AutoSize = true;
-            this.field_LabelName14.Field = Ralvirix.TorviNex.TabPage.eField.A001E_7_01_ForHCB;
+            this.field_LabelName14.Field = Ralvirix.TorviNex.eField.A001E_7_01_ForHCB;
             this.field_LabelName14.Location = new System.Drawing.Point(6, 109);
             this.field_LabelName14.Name = "field_LabelName14";
             this.field_LabelName14.Size = new System.Drawing.Size(117, 12);
@@ -439,7 +439,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             this.field_ComboBox3.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox3.Field = Ralvirix.TorviNex.TabPage.eField.A001E_7_01_ForHCB;
+            this.field_ComboBox3.Field = Ralvirix.TorviNex.eField.A001E_7_01_ForHCB;
             this.field_ComboBox3.FormattingEnabled = true;
             this.field_ComboBox3.Location = new System.Drawing.Point(226, 106);
             this.field_ComboBox3.Maximum = 0;
@@ -451,7 +451,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             // field_NumericUpDown13
             // 
-            this.field_NumericUpDown13.Field = Ralvirix.TorviNex.TabPage.eField.A00C2_0_16_ForHCB;
+            this.field_NumericUpDown13.Field = Ralvirix.TorviNex.eField.A00C2_0_16_ForHCB;
             this.field_NumericUpDown13.Location = new System.Drawing.Point(226, 81);
             this.field_NumericUpDown13.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown13.Name = "field_NumericUpDown13";
@@ -462,7 +462,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_TrackBar13
             // 
             this.field_TrackBar13.AutoSize = false;
-            this.field_TrackBar13.Field = Ralvirix.TorviNex.TabPage.eField.A00C2_0_16_ForHCB;
+            this.field_TrackBar13.Field = Ralvirix.TorviNex.eField.A00C2_0_16_ForHCB;
             this.field_TrackBar13.Location = new System.Drawing.Point(290, 81);
             this.field_TrackBar13.Maximum = 1;
             this.field_TrackBar13.MoveNextCtrlByEnterKey = true;
@@ -474,7 +474,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_LabelName3
             // 
             this.field_LabelName3.AutoSize = true;
-            this.field_LabelName3.Field = Ralvirix.TorviNex.TabPage.eField.A0030_0_08_FORRICOH;
+            this.field_LabelName3.Field = Ralvirix.TorviNex.eField.A0030_0_08_FORRICOH;
             this.field_LabelName3.Location = new System.Drawing.Point(6, 74);
             this.field_LabelName3.Name = "field_LabelName3";
             this.field_LabelName3.Size = new System.Drawing.Size(83, 12);
@@ -484,7 +484,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_LabelName11
             // 
             this.field_LabelName11.AutoSize = true;
-            this.field_LabelName11.Field = Ralvirix.TorviNex.TabPage.eField.A00C2_0_16_ForHCB;
+            this.field_LabelName11.Field = Ralvirix.TorviNex.eField.A00C2_0_16_ForHCB;
             this.field_LabelName11.Location = new System.Drawing.Point(6, 83);
             this.field_LabelName11.Name = "field_LabelName11";
             this.field_LabelName11.Size = new System.Drawing.Size(137, 12);
@@ -493,7 +493,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             // field_NumericUpDown14
             // 
-            this.field_NumericUpDown14.Field = Ralvirix.TorviNex.TabPage.eField.A00C0_0_16_ForHCB;
+            this.field_NumericUpDown14.Field = Ralvirix.TorviNex.eField.A00C0_0_16_ForHCB;
             this.field_NumericUpDown14.Location = new System.Drawing.Point(226, 52);
             this.field_NumericUpDown14.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown14.Name = "field_NumericUpDown14";
@@ -504,7 +504,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_LabelName13
             // 
             this.field_LabelName13.AutoSize = true;
-            this.field_LabelName13.Field = Ralvirix.TorviNex.TabPage.eField.A00C0_0_16_ForHCB;
+            this.field_LabelName13.Field = Ralvirix.TorviNex.eField.A00C0_0_16_ForHCB;
             this.field_LabelName13.Location = new System.Drawing.Point(6, 54);
             this.field_LabelName13.Name = "field_LabelName13";
             this.field_LabelName13.Size = new System.Drawing.Size(137, 12);
@@ -514,7 +514,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_TrackBar14
             // 
             this.field_TrackBar14.AutoSize = false;
-            this.field_TrackBar14.Field = Ralvirix.TorviNex.TabPage.eField.A00C0_0_16_ForHCB;
+            this.field_TrackBar14.Field = Ralvirix.TorviNex.eField.A00C0_0_16_ForHCB;
             this.field_TrackBar14.Location = new System.Drawing.Point(290, 52);
             this.field_TrackBar14.Maximum = 1;
             this.field_TrackBar14.MoveNextCtrlByEnterKey = true;
@@ -526,7 +526,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_LabelName10
             // 
             this.field_LabelName10.AutoSize = true;
-            this.field_LabelName10.Field = Ralvirix.TorviNex.TabPage.eField.A001E_0_01_ForHCB;
+            this.field_LabelName10.Field = Ralvirix.TorviNex.eField.A001E_0_01_ForHCB;
             this.field_LabelName10.Location = new System.Drawing.Point(6, 26);
             this.field_LabelName10.Name = "field_LabelName10";
             this.field_LabelName10.Size = new System.Drawing.Size(140, 12);
@@ -536,7 +536,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_TrackBar10
             // 
             this.field_TrackBar10.AutoSize = false;
-            this.field_TrackBar10.Field = Ralvirix.TorviNex.TabPage.eField.A0030_0_08_FORRICOH;
+            this.field_TrackBar10.Field = Ralvirix.TorviNex.eField.A0030_0_08_FORRICOH;
             this.field_TrackBar10.Location = new System.Drawing.Point(290, 72);
             this.field_TrackBar10.Maximum = 1;
             this.field_TrackBar10.MoveNextCtrlByEnterKey = true;
@@ -549,7 +549,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             this.field_ComboBox2.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox2.Field = Ralvirix.TorviNex.TabPage.eField.A001E_0_01_ForHCB;
+            this.field_ComboBox2.Field = Ralvirix.TorviNex.eField.A001E_0_01_ForHCB;
             this.field_ComboBox2.FormattingEnabled = true;
             this.field_ComboBox2.Location = new System.Drawing.Point(226, 23);
             this.field_ComboBox2.Maximum = 0;
@@ -561,7 +561,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             // field_DispInfo3
             // 
-            this.field_DispInfo3.DispInfo = Ralvirix.TorviNex.TabPage.eDispInfo.Shutter;
+            this.field_DispInfo3.DispInfo = Ralvirix.TorviNex.eDispInfo.Shutter;
             this.field_DispInfo3.Location = new System.Drawing.Point(226, 187);
             this.field_DispInfo3.Name = "field_DispInfo3";
             this.field_DispInfo3.ReadOnly = true;
@@ -571,7 +571,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             // field_NumericUpDown11
             // 
-            this.field_NumericUpDown11.Field = Ralvirix.TorviNex.TabPage.eField.A0022_0_16;
+            this.field_NumericUpDown11.Field = Ralvirix.TorviNex.eField.A0022_0_16;
             this.field_NumericUpDown11.Location = new System.Drawing.Point(226, 161);
             this.field_NumericUpDown11.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown11.Name = "field_NumericUpDown11";
@@ -582,7 +582,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_LabelName6
             // 
             this.field_LabelName6.AutoSize = true;
-            this.field_LabelName6.Field = Ralvirix.TorviNex.TabPage.eField.A0022_0_16;
+            this.field_LabelName6.Field = Ralvirix.TorviNex.eField.A0022_0_16;
             this.field_LabelName6.Location = new System.Drawing.Point(6, 163);
             this.field_LabelName6.Name = "field_LabelName6";
             this.field_LabelName6.Size = new System.Drawing.Size(208, 12);
@@ -592,7 +592,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_TrackBar11
             // 
             this.field_TrackBar11.AutoSize = false;
-            this.field_TrackBar11.Field = Ralvirix.TorviNex.TabPage.eField.A0022_0_16;
+            this.field_TrackBar11.Field = Ralvirix.TorviNex.eField.A0022_0_16;
             this.field_TrackBar11.Location = new System.Drawing.Point(290, 161);
             this.field_TrackBar11.Maximum = 1;
             this.field_TrackBar11.MoveNextCtrlByEnterKey = true;
@@ -604,7 +604,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_LabelName9
             // 
             this.field_LabelName9.AutoSize = true;
-            this.field_LabelName9.Field = Ralvirix.TorviNex.TabPage.eField.A0020_0_12;
+            this.field_LabelName9.Field = Ralvirix.TorviNex.eField.A0020_0_12;
             this.field_LabelName9.Location = new System.Drawing.Point(6, 134);
             this.field_LabelName9.Name = "field_LabelName9";
             this.field_LabelName9.Size = new System.Drawing.Size(205, 12);
@@ -613,7 +613,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             // field_NumericUpDown12
             // 
-            this.field_NumericUpDown12.Field = Ralvirix.TorviNex.TabPage.eField.A0020_0_12;
+            this.field_NumericUpDown12.Field = Ralvirix.TorviNex.eField.A0020_0_12;
             this.field_NumericUpDown12.Location = new System.Drawing.Point(226, 132);
             this.field_NumericUpDown12.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown12.Name = "field_NumericUpDown12";
@@ -680,7 +680,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_TrackBar12
             // 
             this.field_TrackBar12.AutoSize = false;
-            this.field_TrackBar12.Field = Ralvirix.TorviNex.TabPage.eField.A0020_0_12;
+            this.field_TrackBar12.Field = Ralvirix.TorviNex.eField.A0020_0_12;
             this.field_TrackBar12.Location = new System.Drawing.Point(290, 132);
             this.field_TrackBar12.Maximum = 1;
             this.field_TrackBar12.MoveNextCtrlByEnterKey = true;
@@ -691,7 +691,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             // field_NumericUpDown9
             // 
-            this.field_NumericUpDown9.Field = Ralvirix.TorviNex.TabPage.eField.A0038_0_08_ForHCB;
+            this.field_NumericUpDown9.Field = Ralvirix.TorviNex.eField.A0038_0_08_ForHCB;
             this.field_NumericUpDown9.Location = new System.Drawing.Point(226, 18);
             this.field_NumericUpDown9.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown9.Name = "field_NumericUpDown9";
@@ -701,7 +701,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             // field_NumericUpDown7
             // 
-            this.field_NumericUpDown7.Field = Ralvirix.TorviNex.TabPage.eField.A001D_0_08_ForHCB;
+            this.field_NumericUpDown7.Field = Ralvirix.TorviNex.eField.A001D_0_08_ForHCB;
             this.field_NumericUpDown7.Location = new System.Drawing.Point(226, 18);
             this.field_NumericUpDown7.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown7.Name = "field_NumericUpDown7";
@@ -712,7 +712,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_TrackBar8
             // 
             this.field_TrackBar8.AutoSize = false;
-            this.field_TrackBar8.Field = Ralvirix.TorviNex.TabPage.eField.A0030_0_08_FORRICOH;
+            this.field_TrackBar8.Field = Ralvirix.TorviNex.eField.A0030_0_08_FORRICOH;
             this.field_TrackBar8.Location = new System.Drawing.Point(290, 18);
             this.field_TrackBar8.Maximum = 1;
             this.field_TrackBar8.MoveNextCtrlByEnterKey = true;
@@ -724,7 +724,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_LabelName16
             // 
             this.field_LabelName16.AutoSize = true;
-            this.field_LabelName16.Field = Ralvirix.TorviNex.TabPage.eField.A0038_0_08_ForHCB;
+            this.field_LabelName16.Field = Ralvirix.TorviNex.eField.A0038_0_08_ForHCB;
             this.field_LabelName16.Location = new System.Drawing.Point(6, 20);
             this.field_LabelName16.Name = "field_LabelName16";
             this.field_LabelName16.Size = new System.Drawing.Size(96, 12);
@@ -734,7 +734,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_TrackBar9
             // 
             this.field_TrackBar9.AutoSize = false;
-            this.field_TrackBar9.Field = Ralvirix.TorviNex.TabPage.eField.A0038_0_08_ForHCB;
+            this.field_TrackBar9.Field = Ralvirix.TorviNex.eField.A0038_0_08_ForHCB;
             this.field_TrackBar9.Location = new System.Drawing.Point(290, 18);
             this.field_TrackBar9.Maximum = 1;
             this.field_TrackBar9.MoveNextCtrlByEnterKey = true;
@@ -745,7 +745,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             // field_DispInfo4
             // 
-            this.field_DispInfo4.DispInfo = Ralvirix.TorviNex.TabPage.eDispInfo.GainSWDisabled;
+            this.field_DispInfo4.DispInfo = Ralvirix.TorviNex.eDispInfo.GainSWDisabled;
             this.field_DispInfo4.Location = new System.Drawing.Point(226, 43);
             this.field_DispInfo4.Name = "field_DispInfo4";
             this.field_DispInfo4.ReadOnly = true;
@@ -755,7 +755,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             // field_NumericUpDown8
             // 
-            this.field_NumericUpDown8.Field = Ralvirix.TorviNex.TabPage.eField.A0030_0_08_FORRICOH;
+            this.field_NumericUpDown8.Field = Ralvirix.TorviNex.eField.A0030_0_08_FORRICOH;
             this.field_NumericUpDown8.Location = new System.Drawing.Point(226, 18);
             this.field_NumericUpDown8.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown8.Name = "field_NumericUpDown8";
@@ -766,7 +766,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_LabelName12
             // 
             this.field_LabelName12.AutoSize = true;
-            this.field_LabelName12.Field = Ralvirix.TorviNex.TabPage.eField.A001D_0_08_ForHCB;
+            this.field_LabelName12.Field = Ralvirix.TorviNex.eField.A001D_0_08_ForHCB;
             this.field_LabelName12.Location = new System.Drawing.Point(6, 20);
             this.field_LabelName12.Name = "field_LabelName12";
             this.field_LabelName12.Size = new System.Drawing.Size(125, 12);
@@ -776,7 +776,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_TrackBar7
             // 
             this.field_TrackBar7.AutoSize = false;
-            this.field_TrackBar7.Field = Ralvirix.TorviNex.TabPage.eField.A001D_0_08_ForHCB;
+            this.field_TrackBar7.Field = Ralvirix.TorviNex.eField.A001D_0_08_ForHCB;
             this.field_TrackBar7.Location = new System.Drawing.Point(290, 18);
             this.field_TrackBar7.Maximum = 1;
             this.field_TrackBar7.MoveNextCtrlByEnterKey = true;
@@ -788,7 +788,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_LabelName22
             // 
             this.field_LabelName22.AutoSize = true;
-            this.field_LabelName22.Field = Ralvirix.TorviNex.TabPage.eField.A0030_0_08_FORRICOH;
+            this.field_LabelName22.Field = Ralvirix.TorviNex.eField.A0030_0_08_FORRICOH;
             this.field_LabelName22.Location = new System.Drawing.Point(6, 20);
             this.field_LabelName22.Name = "field_LabelName22";
             this.field_LabelName22.Size = new System.Drawing.Size(83, 12);
@@ -809,7 +809,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             // field_NumericUpDown15
             // 
-            this.field_NumericUpDown15.Field = Ralvirix.TorviNex.TabPage.eField.A0038_0_08_ForHCB;
+            this.field_NumericUpDown15.Field = Ralvirix.TorviNex.eField.A0038_0_08_ForHCB;
             this.field_NumericUpDown15.Location = new System.Drawing.Point(226, 18);
             this.field_NumericUpDown15.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown15.Name = "field_NumericUpDown15";
@@ -820,7 +820,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_LabelName23
             // 
             this.field_LabelName23.AutoSize = true;
-            this.field_LabelName23.Field = Ralvirix.TorviNex.TabPage.eField.A0038_0_08_ForHCB;
+            this.field_LabelName23.Field = Ralvirix.TorviNex.eField.A0038_0_08_ForHCB;
             this.field_LabelName23.Location = new System.Drawing.Point(6, 20);
             this.field_LabelName23.Name = "field_LabelName23";
             this.field_LabelName23.Size = new System.Drawing.Size(96, 12);
@@ -830,7 +830,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_TrackBar15
             // 
             this.field_TrackBar15.AutoSize = false;
-            this.field_TrackBar15.Field = Ralvirix.TorviNex.TabPage.eField.A0038_0_08_ForHCB;
+            this.field_TrackBar15.Field = Ralvirix.TorviNex.eField.A0038_0_08_ForHCB;
             this.field_TrackBar15.Location = new System.Drawing.Point(290, 18);
             this.field_TrackBar15.Maximum = 1;
             this.field_TrackBar15.MoveNextCtrlByEnterKey = true;
@@ -842,7 +842,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_TrackBar16
             // 
             this.field_TrackBar16.AutoSize = false;
-            this.field_TrackBar16.Field = Ralvirix.TorviNex.TabPage.eField.A0020_0_12;
+            this.field_TrackBar16.Field = Ralvirix.TorviNex.eField.A0020_0_12;
             this.field_TrackBar16.Location = new System.Drawing.Point(289, 155);
             this.field_TrackBar16.Maximum = 1;
             this.field_TrackBar16.MoveNextCtrlByEnterKey = true;
@@ -853,7 +853,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             // field_NumericUpDown16
             // 
-            this.field_NumericUpDown16.Field = Ralvirix.TorviNex.TabPage.eField.A001C_0_08_ForHCB;
+            this.field_NumericUpDown16.Field = Ralvirix.TorviNex.eField.A001C_0_08_ForHCB;
             this.field_NumericUpDown16.Location = new System.Drawing.Point(226, 47);
             this.field_NumericUpDown16.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown16.Name = "field_NumericUpDown16";
@@ -864,7 +864,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_LabelName24
             // 
             this.field_LabelName24.AutoSize = true;
-            this.field_LabelName24.Field = Ralvirix.TorviNex.TabPage.eField.A001C_0_08_ForHCB;
+            this.field_LabelName24.Field = Ralvirix.TorviNex.eField.A001C_0_08_ForHCB;
             this.field_LabelName24.Location = new System.Drawing.Point(6, 49);
             this.field_LabelName24.Name = "field_LabelName24";
             this.field_LabelName24.Size = new System.Drawing.Size(122, 12);
@@ -900,7 +900,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_LabelName25
             // 
             this.field_LabelName25.AutoSize = true;
-            this.field_LabelName25.Field = Ralvirix.TorviNex.TabPage.eField.A001E_7_01_ForHCB;
+            this.field_LabelName25.Field = Ralvirix.TorviNex.eField.A001E_7_01_ForHCB;
             this.field_LabelName25.Location = new System.Drawing.Point(6, 109);
             this.field_LabelName25.Name = "field_LabelName25";
             this.field_LabelName25.Size = new System.Drawing.Size(117, 12);
@@ -911,7 +911,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             this.field_ComboBox6.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox6.Field = Ralvirix.TorviNex.TabPage.eField.A001E_7_01_ForHCB;
+            this.field_ComboBox6.Field = Ralvirix.TorviNex.eField.A001E_7_01_ForHCB;
             this.field_ComboBox6.FormattingEnabled = true;
             this.field_ComboBox6.Location = new System.Drawing.Point(226, 106);
             this.field_ComboBox6.Maximum = 0;
@@ -923,7 +923,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             // field_NumericUpDown18
             // 
-            this.field_NumericUpDown18.Field = Ralvirix.TorviNex.TabPage.eField.A00C2_0_16_ForHCB;
+            this.field_NumericUpDown18.Field = Ralvirix.TorviNex.eField.A00C2_0_16_ForHCB;
             this.field_NumericUpDown18.Location = new System.Drawing.Point(226, 81);
             this.field_NumericUpDown18.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown18.Name = "field_NumericUpDown18";
@@ -934,7 +934,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_LabelName26
             // 
             this.field_LabelName26.AutoSize = true;
-            this.field_LabelName26.Field = Ralvirix.TorviNex.TabPage.eField.A00C2_0_16_ForHCB;
+            this.field_LabelName26.Field = Ralvirix.TorviNex.eField.A00C2_0_16_ForHCB;
             this.field_LabelName26.Location = new System.Drawing.Point(6, 83);
             this.field_LabelName26.Name = "field_LabelName26";
             this.field_LabelName26.Size = new System.Drawing.Size(137, 12);
@@ -944,7 +944,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_TrackBar18
             // 
             this.field_TrackBar18.AutoSize = false;
-            this.field_TrackBar18.Field = Ralvirix.TorviNex.TabPage.eField.A00C2_0_16_ForHCB;
+            this.field_TrackBar18.Field = Ralvirix.TorviNex.eField.A00C2_0_16_ForHCB;
             this.field_TrackBar18.Location = new System.Drawing.Point(290, 81);
             this.field_TrackBar18.Maximum = 1;
             this.field_TrackBar18.MoveNextCtrlByEnterKey = true;
@@ -955,7 +955,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             // field_NumericUpDown19
             // 
-            this.field_NumericUpDown19.Field = Ralvirix.TorviNex.TabPage.eField.A00C0_0_16_ForHCB;
+            this.field_NumericUpDown19.Field = Ralvirix.TorviNex.eField.A00C0_0_16_ForHCB;
             this.field_NumericUpDown19.Location = new System.Drawing.Point(226, 52);
             this.field_NumericUpDown19.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown19.Name = "field_NumericUpDown19";
@@ -966,7 +966,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_LabelName27
             // 
             this.field_LabelName27.AutoSize = true;
-            this.field_LabelName27.Field = Ralvirix.TorviNex.TabPage.eField.A00C0_0_16_ForHCB;
+            this.field_LabelName27.Field = Ralvirix.TorviNex.eField.A00C0_0_16_ForHCB;
             this.field_LabelName27.Location = new System.Drawing.Point(6, 54);
             this.field_LabelName27.Name = "field_LabelName27";
             this.field_LabelName27.Size = new System.Drawing.Size(137, 12);
@@ -976,7 +976,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_TrackBar19
             // 
             this.field_TrackBar19.AutoSize = false;
-            this.field_TrackBar19.Field = Ralvirix.TorviNex.TabPage.eField.A00C0_0_16_ForHCB;
+            this.field_TrackBar19.Field = Ralvirix.TorviNex.eField.A00C0_0_16_ForHCB;
             this.field_TrackBar19.Location = new System.Drawing.Point(290, 52);
             this.field_TrackBar19.Maximum = 1;
             this.field_TrackBar19.MoveNextCtrlByEnterKey = true;
@@ -988,7 +988,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_LabelName28
             // 
             this.field_LabelName28.AutoSize = true;
-            this.field_LabelName28.Field = Ralvirix.TorviNex.TabPage.eField.A001E_0_01_ForHCB;
+            this.field_LabelName28.Field = Ralvirix.TorviNex.eField.A001E_0_01_ForHCB;
             this.field_LabelName28.Location = new System.Drawing.Point(6, 26);
             this.field_LabelName28.Name = "field_LabelName28";
             this.field_LabelName28.Size = new System.Drawing.Size(140, 12);
@@ -999,7 +999,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             this.field_ComboBox7.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox7.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox7.Field = Ralvirix.TorviNex.TabPage.eField.A001E_0_01_ForHCB;
+            this.field_ComboBox7.Field = Ralvirix.TorviNex.eField.A001E_0_01_ForHCB;
             this.field_ComboBox7.FormattingEnabled = true;
             this.field_ComboBox7.Location = new System.Drawing.Point(226, 23);
             this.field_ComboBox7.Maximum = 0;
@@ -1011,7 +1011,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             // field_DispInfo1
             // 
-            this.field_DispInfo1.DispInfo = Ralvirix.TorviNex.TabPage.eDispInfo.Shutter;
+            this.field_DispInfo1.DispInfo = Ralvirix.TorviNex.eDispInfo.Shutter;
             this.field_DispInfo1.Location = new System.Drawing.Point(225, 230);
             this.field_DispInfo1.Name = "field_DispInfo1";
             this.field_DispInfo1.ReadOnly = true;
@@ -1021,7 +1021,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             // field_NumericUpDown20
             // 
-            this.field_NumericUpDown20.Field = Ralvirix.TorviNex.TabPage.eField.A0022_0_16;
+            this.field_NumericUpDown20.Field = Ralvirix.TorviNex.eField.A0022_0_16;
             this.field_NumericUpDown20.Location = new System.Drawing.Point(225, 204);
             this.field_NumericUpDown20.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown20.Name = "field_NumericUpDown20";
@@ -1032,7 +1032,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_LabelName29
             // 
             this.field_LabelName29.AutoSize = true;
-            this.field_LabelName29.Field = Ralvirix.TorviNex.TabPage.eField.A0022_0_16;
+            this.field_LabelName29.Field = Ralvirix.TorviNex.eField.A0022_0_16;
             this.field_LabelName29.Location = new System.Drawing.Point(5, 186);
             this.field_LabelName29.Name = "field_LabelName29";
             this.field_LabelName29.Size = new System.Drawing.Size(208, 12);
@@ -1042,7 +1042,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_TrackBar20
             // 
             this.field_TrackBar20.AutoSize = false;
-            this.field_TrackBar20.Field = Ralvirix.TorviNex.TabPage.eField.A0022_0_16;
+            this.field_TrackBar20.Field = Ralvirix.TorviNex.eField.A0022_0_16;
             this.field_TrackBar20.Location = new System.Drawing.Point(289, 204);
             this.field_TrackBar20.Maximum = 1;
             this.field_TrackBar20.MoveNextCtrlByEnterKey = true;
@@ -1053,7 +1053,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             // field_NumericUpDown21
             // 
-            this.field_NumericUpDown21.Field = Ralvirix.TorviNex.TabPage.eField.A0020_0_12;
+            this.field_NumericUpDown21.Field = Ralvirix.TorviNex.eField.A0020_0_12;
             this.field_NumericUpDown21.Location = new System.Drawing.Point(225, 155);
             this.field_NumericUpDown21.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown21.Name = "field_NumericUpDown21";
@@ -1064,7 +1064,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_LabelName30
             // 
             this.field_LabelName30.AutoSize = true;
-            this.field_LabelName30.Field = Ralvirix.TorviNex.TabPage.eField.A0020_0_12;
+            this.field_LabelName30.Field = Ralvirix.TorviNex.eField.A0020_0_12;
             this.field_LabelName30.Location = new System.Drawing.Point(6, 134);
             this.field_LabelName30.Name = "field_LabelName30";
             this.field_LabelName30.Size = new System.Drawing.Size(205, 12);
@@ -1074,7 +1074,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_TrackBar21
             // 
             this.field_TrackBar21.AutoSize = false;
-            this.field_TrackBar21.Field = Ralvirix.TorviNex.TabPage.eField.A001C_0_08_ForHCB;
+            this.field_TrackBar21.Field = Ralvirix.TorviNex.eField.A001C_0_08_ForHCB;
             this.field_TrackBar21.Location = new System.Drawing.Point(290, 47);
             this.field_TrackBar21.Maximum = 1;
             this.field_TrackBar21.MoveNextCtrlByEnterKey = true;
@@ -1087,7 +1087,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             this.field_ComboBox8.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox8.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox8.Field = Ralvirix.TorviNex.TabPage.eField.A001E_1_01_ForHCB;
+            this.field_ComboBox8.Field = Ralvirix.TorviNex.eField.A001E_1_01_ForHCB;
             this.field_ComboBox8.FormattingEnabled = true;
             this.field_ComboBox8.Location = new System.Drawing.Point(226, 18);
             this.field_ComboBox8.Maximum = 0;
@@ -1118,7 +1118,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_LabelName31
             // 
             this.field_LabelName31.AutoSize = true;
-            this.field_LabelName31.Field = Ralvirix.TorviNex.TabPage.eField.A001E_1_01_ForHCB;
+            this.field_LabelName31.Field = Ralvirix.TorviNex.eField.A001E_1_01_ForHCB;
             this.field_LabelName31.Location = new System.Drawing.Point(6, 21);
             this.field_LabelName31.Name = "field_LabelName31";
             this.field_LabelName31.Size = new System.Drawing.Size(166, 12);
@@ -1127,7 +1127,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             // field_DispInfo5
             // 
-            this.field_DispInfo5.DispInfo = Ralvirix.TorviNex.TabPage.eDispInfo.GainSWDisabled;
+            this.field_DispInfo5.DispInfo = Ralvirix.TorviNex.eDispInfo.GainSWDisabled;
             this.field_DispInfo5.Location = new System.Drawing.Point(226, 97);
             this.field_DispInfo5.Name = "field_DispInfo5";
             this.field_DispInfo5.ReadOnly = true;
@@ -1137,7 +1137,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             // field_NumericUpDown22
             // 
-            this.field_NumericUpDown22.Field = Ralvirix.TorviNex.TabPage.eField.A0030_0_08_FORRICOH;
+            this.field_NumericUpDown22.Field = Ralvirix.TorviNex.eField.A0030_0_08_FORRICOH;
             this.field_NumericUpDown22.Location = new System.Drawing.Point(226, 72);
             this.field_NumericUpDown22.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown22.Name = "field_NumericUpDown22";
@@ -1148,7 +1148,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_LabelName32
             // 
             this.field_LabelName32.AutoSize = true;
-            this.field_LabelName32.Field = Ralvirix.TorviNex.TabPage.eField.A0030_0_08_FORRICOH;
+            this.field_LabelName32.Field = Ralvirix.TorviNex.eField.A0030_0_08_FORRICOH;
             this.field_LabelName32.Location = new System.Drawing.Point(6, 74);
             this.field_LabelName32.Name = "field_LabelName32";
             this.field_LabelName32.Size = new System.Drawing.Size(83, 12);
@@ -1158,7 +1158,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_TrackBar22
             // 
             this.field_TrackBar22.AutoSize = false;
-            this.field_TrackBar22.Field = Ralvirix.TorviNex.TabPage.eField.A0030_0_08_FORRICOH;
+            this.field_TrackBar22.Field = Ralvirix.TorviNex.eField.A0030_0_08_FORRICOH;
             this.field_TrackBar22.Location = new System.Drawing.Point(290, 72);
             this.field_TrackBar22.Maximum = 1;
             this.field_TrackBar22.MoveNextCtrlByEnterKey = true;

@@ -31,8 +31,8 @@ namespace Ralvirix.TorviNex.TabPage
         private void InitializeComponent()
         {
             this.groupBox3 = new System.Windows.Forms.GroupBox();
-            this.field_LabelName16 = new Ralvirix.TorviNex.TabPage.Field_LabelName();
-            this.field_ComboBox16 = new Ralvirix.TorviNex.TabPage.Field_ComboBox();
+            this.field_LabelName16 = new Ralvirix.TorviNex.Field_LabelName();
+            this.field_ComboBox16 = new Ralvirix.TorviNex.Field_ComboBox();
             this.groupBox3.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -50,7 +50,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_LabelName16
             // 
             this.field_LabelName16.AutoSize = true;
-            this.field_LabelName16.Field = Ralvirix.TorviNex.TabPage.eField.A00F0_0_04_FORRICOH;
+            this.field_LabelName16.Field = Ralvirix.TorviNex.eField.A00F0_0_04_FORRICOH;
             this.field_LabelName16.Location = new System.Drawing.Point(6, 27);
             this.field_LabelName16.Name = "field_LabelName16";
             this.field_LabelName16.Size = new System.Drawing.Size(146, 12);
@@ -61,7 +61,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             this.field_ComboBox16.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox16.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox16.Field = Ralvirix.TorviNex.TabPage.eField.A00F0_0_04_FORRICOH;
+            this.field_ComboBox16.Field = Ralvirix.TorviNex.eField.A00F0_0_04_FORRICOH;
             this.field_ComboBox16.FormattingEnabled = true;
             this.field_ComboBox16.Location = new System.Drawing.Point(226, 24);
             this.field_ComboBox16.Maximum = 0;

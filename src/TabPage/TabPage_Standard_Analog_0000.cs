@@ -305,7 +305,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             // field_ReadOnly2
             // 
-            this.field_ReadOnly2.Field = CameraDevice.Setting.eField.A0070_7_01;
+            this.field_ReadOnly2.Field = Ralvirix.TorviNex.eField.A0070_7_01;
             this.field_ReadOnly2.Location = new System.Drawing.Point(226, 248);
             this.field_ReadOnly2.Name = "field_ReadOnly2";
             this.field_ReadOnly2.ReadOnly = true;
@@ -314,7 +314,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             // field_ReadOnly9
             // 
-            this.field_ReadOnly9.Field = CameraDevice.Setting.eField.A0074_1_01;
+            this.field_ReadOnly9.Field = Ralvirix.TorviNex.eField.A0074_1_01;
             this.field_ReadOnly9.Location = new System.Drawing.Point(226, 210);
             this.field_ReadOnly9.Name = "field_ReadOnly9";
             this.field_ReadOnly9.ReadOnly = true;
@@ -323,7 +323,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             // field_ReadOnly8
             // 
-            this.field_ReadOnly8.Field = CameraDevice.Setting.eField.A0074_0_01;
+            this.field_ReadOnly8.Field = Ralvirix.TorviNex.eField.A0074_0_01;
             this.field_ReadOnly8.Location = new System.Drawing.Point(226, 184);
             this.field_ReadOnly8.Name = "field_ReadOnly8";
             this.field_ReadOnly8.ReadOnly = true;
@@ -332,7 +332,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             // field_ReadOnly7
             // 
-            this.field_ReadOnly7.Field = CameraDevice.Setting.eField.A0075_6_02;
+            this.field_ReadOnly7.Field = Ralvirix.TorviNex.eField.A0075_6_02;
             this.field_ReadOnly7.Location = new System.Drawing.Point(226, 158);
             this.field_ReadOnly7.Name = "field_ReadOnly7";
             this.field_ReadOnly7.ReadOnly = true;
@@ -341,7 +341,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             // field_ReadOnly6
             // 
-            this.field_ReadOnly6.Field = CameraDevice.Setting.eField.A0075_5_01;
+            this.field_ReadOnly6.Field = Ralvirix.TorviNex.eField.A0075_5_01;
             this.field_ReadOnly6.Location = new System.Drawing.Point(226, 132);
             this.field_ReadOnly6.Name = "field_ReadOnly6";
             this.field_ReadOnly6.ReadOnly = true;
@@ -350,7 +350,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             // field_ReadOnly5
             // 
-            this.field_ReadOnly5.Field = CameraDevice.Setting.eField.A0075_3_02;
+            this.field_ReadOnly5.Field = Ralvirix.TorviNex.eField.A0075_3_02;
             this.field_ReadOnly5.Location = new System.Drawing.Point(226, 105);
             this.field_ReadOnly5.Name = "field_ReadOnly5";
             this.field_ReadOnly5.ReadOnly = true;
@@ -359,7 +359,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             // field_ReadOnly4
             // 
-            this.field_ReadOnly4.Field = CameraDevice.Setting.eField.A0075_0_03;
+            this.field_ReadOnly4.Field = Ralvirix.TorviNex.eField.A0075_0_03;
             this.field_ReadOnly4.Location = new System.Drawing.Point(226, 80);
             this.field_ReadOnly4.Name = "field_ReadOnly4";
             this.field_ReadOnly4.ReadOnly = true;
@@ -368,7 +368,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             // field_ReadOnly1
             // 
-            this.field_ReadOnly1.Field = CameraDevice.Setting.eField.A0070_0_15;
+            this.field_ReadOnly1.Field = Ralvirix.TorviNex.eField.A0070_0_15;
             this.field_ReadOnly1.Location = new System.Drawing.Point(226, 272);
             this.field_ReadOnly1.Name = "field_ReadOnly1";
             this.field_ReadOnly1.ReadOnly = true;
@@ -388,7 +388,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_LabelName10
             // 
             this.field_LabelName10.AutoSize = true;
-            this.field_LabelName10.Field = CameraDevice.Setting.eField.A0070_0_15;
+            this.field_LabelName10.Field = Ralvirix.TorviNex.eField.A0070_0_15;
             this.field_LabelName10.Location = new System.Drawing.Point(6, 275);
             this.field_LabelName10.Name = "field_LabelName10";
             this.field_LabelName10.Size = new System.Drawing.Size(193, 12);
@@ -398,7 +398,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_LabelName9
             // 
             this.field_LabelName9.AutoSize = true;
-            this.field_LabelName9.Field = CameraDevice.Setting.eField.A0070_7_01;
+            this.field_LabelName9.Field = Ralvirix.TorviNex.eField.A0070_7_01;
             this.field_LabelName9.Location = new System.Drawing.Point(6, 250);
             this.field_LabelName9.Name = "field_LabelName9";
             this.field_LabelName9.Size = new System.Drawing.Size(153, 12);
@@ -408,7 +408,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_LabelName8
             // 
             this.field_LabelName8.AutoSize = true;
-            this.field_LabelName8.Field = CameraDevice.Setting.eField.A0074_1_01;
+            this.field_LabelName8.Field = Ralvirix.TorviNex.eField.A0074_1_01;
             this.field_LabelName8.Location = new System.Drawing.Point(6, 212);
             this.field_LabelName8.Name = "field_LabelName8";
             this.field_LabelName8.Size = new System.Drawing.Size(160, 12);
@@ -418,7 +418,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_LabelName7
             // 
             this.field_LabelName7.AutoSize = true;
-            this.field_LabelName7.Field = CameraDevice.Setting.eField.A0074_0_01;
+            this.field_LabelName7.Field = Ralvirix.TorviNex.eField.A0074_0_01;
             this.field_LabelName7.Location = new System.Drawing.Point(6, 186);
             this.field_LabelName7.Name = "field_LabelName7";
             this.field_LabelName7.Size = new System.Drawing.Size(169, 12);
@@ -428,7 +428,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_LabelName6
             // 
             this.field_LabelName6.AutoSize = true;
-            this.field_LabelName6.Field = CameraDevice.Setting.eField.A0075_6_02;
+            this.field_LabelName6.Field = Ralvirix.TorviNex.eField.A0075_6_02;
             this.field_LabelName6.Location = new System.Drawing.Point(6, 160);
             this.field_LabelName6.Name = "field_LabelName6";
             this.field_LabelName6.Size = new System.Drawing.Size(185, 12);
@@ -438,7 +438,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_LabelName5
             // 
             this.field_LabelName5.AutoSize = true;
-            this.field_LabelName5.Field = CameraDevice.Setting.eField.A0075_5_01;
+            this.field_LabelName5.Field = Ralvirix.TorviNex.eField.A0075_5_01;
             this.field_LabelName5.Location = new System.Drawing.Point(6, 134);
             this.field_LabelName5.Name = "field_LabelName5";
             this.field_LabelName5.Size = new System.Drawing.Size(146, 12);
@@ -448,7 +448,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_LabelName4
             // 
             this.field_LabelName4.AutoSize = true;
-            this.field_LabelName4.Field = CameraDevice.Setting.eField.A0075_3_02;
+            this.field_LabelName4.Field = Ralvirix.TorviNex.eField.A0075_3_02;
             this.field_LabelName4.Location = new System.Drawing.Point(6, 108);
             this.field_LabelName4.Name = "field_LabelName4";
             this.field_LabelName4.Size = new System.Drawing.Size(194, 12);
@@ -458,7 +458,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_LabelName3
             // 
             this.field_LabelName3.AutoSize = true;
-            this.field_LabelName3.Field = CameraDevice.Setting.eField.A0075_0_03;
+            this.field_LabelName3.Field = Ralvirix.TorviNex.eField.A0075_0_03;
             this.field_LabelName3.Location = new System.Drawing.Point(6, 82);
             this.field_LabelName3.Name = "field_LabelName3";
             this.field_LabelName3.Size = new System.Drawing.Size(176, 12);
@@ -468,7 +468,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_LabelName2
             // 
             this.field_LabelName2.AutoSize = true;
-            this.field_LabelName2.Field = CameraDevice.Setting.eField.A0060_1_01;
+            this.field_LabelName2.Field = Ralvirix.TorviNex.eField.A0060_1_01;
             this.field_LabelName2.Location = new System.Drawing.Point(6, 47);
             this.field_LabelName2.Name = "field_LabelName2";
             this.field_LabelName2.Size = new System.Drawing.Size(151, 12);
@@ -479,7 +479,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             this.field_ComboBox2.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox2.Field = CameraDevice.Setting.eField.A0060_1_01;
+            this.field_ComboBox2.Field = Ralvirix.TorviNex.eField.A0060_1_01;
             this.field_ComboBox2.FormattingEnabled = true;
             this.field_ComboBox2.Location = new System.Drawing.Point(226, 44);
             this.field_ComboBox2.Maximum = 0;
@@ -492,7 +492,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_LabelName1
             // 
             this.field_LabelName1.AutoSize = true;
-            this.field_LabelName1.Field = CameraDevice.Setting.eField.A0060_0_01;
+            this.field_LabelName1.Field = Ralvirix.TorviNex.eField.A0060_0_01;
             this.field_LabelName1.Location = new System.Drawing.Point(6, 21);
             this.field_LabelName1.Name = "field_LabelName1";
             this.field_LabelName1.Size = new System.Drawing.Size(123, 12);
@@ -503,7 +503,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             this.field_ComboBox1.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox1.Field = CameraDevice.Setting.eField.A0060_0_01;
+            this.field_ComboBox1.Field = Ralvirix.TorviNex.eField.A0060_0_01;
             this.field_ComboBox1.FormattingEnabled = true;
             this.field_ComboBox1.Location = new System.Drawing.Point(226, 18);
             this.field_ComboBox1.Maximum = 0;
@@ -543,7 +543,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             // field_NumericUpDown1
             // 
-            this.field_NumericUpDown1.Field = CameraDevice.Setting.eField.A0022_0_16;
+            this.field_NumericUpDown1.Field = Ralvirix.TorviNex.eField.A0022_0_16;
             this.field_NumericUpDown1.Location = new System.Drawing.Point(226, 75);
             this.field_NumericUpDown1.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown1.Name = "field_NumericUpDown1";
@@ -554,7 +554,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_LabelName11
             // 
             this.field_LabelName11.AutoSize = true;
-            this.field_LabelName11.Field = CameraDevice.Setting.eField.A0022_0_16;
+            this.field_LabelName11.Field = Ralvirix.TorviNex.eField.A0022_0_16;
             this.field_LabelName11.Location = new System.Drawing.Point(6, 77);
             this.field_LabelName11.Name = "field_LabelName11";
             this.field_LabelName11.Size = new System.Drawing.Size(191, 12);
@@ -564,7 +564,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_TrackBar4
             // 
             this.field_TrackBar4.AutoSize = false;
-            this.field_TrackBar4.Field = CameraDevice.Setting.eField.A0022_0_16;
+            this.field_TrackBar4.Field = Ralvirix.TorviNex.eField.A0022_0_16;
             this.field_TrackBar4.Location = new System.Drawing.Point(290, 75);
             this.field_TrackBar4.Maximum = 1;
             this.field_TrackBar4.MoveNextCtrlByEnterKey = true;
@@ -575,7 +575,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             // field_NumericUpDown3
             // 
-            this.field_NumericUpDown3.Field = CameraDevice.Setting.eField.A0020_0_12;
+            this.field_NumericUpDown3.Field = Ralvirix.TorviNex.eField.A0020_0_12;
             this.field_NumericUpDown3.Location = new System.Drawing.Point(226, 46);
             this.field_NumericUpDown3.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown3.Name = "field_NumericUpDown3";
@@ -586,7 +586,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_LabelName12
             // 
             this.field_LabelName12.AutoSize = true;
-            this.field_LabelName12.Field = CameraDevice.Setting.eField.A0010_5_01;
+            this.field_LabelName12.Field = Ralvirix.TorviNex.eField.A0010_5_01;
             this.field_LabelName12.Location = new System.Drawing.Point(6, 24);
             this.field_LabelName12.Name = "field_LabelName12";
             this.field_LabelName12.Size = new System.Drawing.Size(94, 12);
@@ -597,7 +597,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             this.field_ComboBox10.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox10.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox10.Field = CameraDevice.Setting.eField.A0010_5_01;
+            this.field_ComboBox10.Field = Ralvirix.TorviNex.eField.A0010_5_01;
             this.field_ComboBox10.FormattingEnabled = true;
             this.field_ComboBox10.Location = new System.Drawing.Point(226, 21);
             this.field_ComboBox10.Maximum = 0;
@@ -610,7 +610,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_LabelName13
             // 
             this.field_LabelName13.AutoSize = true;
-            this.field_LabelName13.Field = CameraDevice.Setting.eField.A0020_0_12;
+            this.field_LabelName13.Field = Ralvirix.TorviNex.eField.A0020_0_12;
             this.field_LabelName13.Location = new System.Drawing.Point(6, 48);
             this.field_LabelName13.Name = "field_LabelName13";
             this.field_LabelName13.Size = new System.Drawing.Size(198, 12);
@@ -620,7 +620,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_TrackBar1
             // 
             this.field_TrackBar1.AutoSize = false;
-            this.field_TrackBar1.Field = CameraDevice.Setting.eField.A0020_0_12;
+            this.field_TrackBar1.Field = Ralvirix.TorviNex.eField.A0020_0_12;
             this.field_TrackBar1.Location = new System.Drawing.Point(290, 46);
             this.field_TrackBar1.Maximum = 1;
             this.field_TrackBar1.MoveNextCtrlByEnterKey = true;
@@ -660,7 +660,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_LabelName21
             // 
             this.field_LabelName21.AutoSize = true;
-            this.field_LabelName21.Field = CameraDevice.Setting.eField.A0011_7_01;
+            this.field_LabelName21.Field = Ralvirix.TorviNex.eField.A0011_7_01;
             this.field_LabelName21.Location = new System.Drawing.Point(6, 290);
             this.field_LabelName21.Name = "field_LabelName21";
             this.field_LabelName21.Size = new System.Drawing.Size(113, 12);
@@ -671,7 +671,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             this.field_ComboBox18.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox18.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox18.Field = CameraDevice.Setting.eField.A0011_7_01;
+            this.field_ComboBox18.Field = Ralvirix.TorviNex.eField.A0011_7_01;
             this.field_ComboBox18.FormattingEnabled = true;
             this.field_ComboBox18.Location = new System.Drawing.Point(226, 287);
             this.field_ComboBox18.Maximum = 0;
@@ -684,7 +684,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_LabelName14
             // 
             this.field_LabelName14.AutoSize = true;
-            this.field_LabelName14.Field = CameraDevice.Setting.eField.A0010_4_01;
+            this.field_LabelName14.Field = Ralvirix.TorviNex.eField.A0010_4_01;
             this.field_LabelName14.Location = new System.Drawing.Point(6, 252);
             this.field_LabelName14.Name = "field_LabelName14";
             this.field_LabelName14.Size = new System.Drawing.Size(104, 12);
@@ -695,7 +695,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             this.field_ComboBox11.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox11.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox11.Field = CameraDevice.Setting.eField.A0010_4_01;
+            this.field_ComboBox11.Field = Ralvirix.TorviNex.eField.A0010_4_01;
             this.field_ComboBox11.FormattingEnabled = true;
             this.field_ComboBox11.Location = new System.Drawing.Point(226, 249);
             this.field_ComboBox11.Maximum = 0;
@@ -708,7 +708,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_LabelName15
             // 
             this.field_LabelName15.AutoSize = true;
-            this.field_LabelName15.Field = CameraDevice.Setting.eField.A0010_3_01;
+            this.field_LabelName15.Field = Ralvirix.TorviNex.eField.A0010_3_01;
             this.field_LabelName15.Location = new System.Drawing.Point(6, 226);
             this.field_LabelName15.Name = "field_LabelName15";
             this.field_LabelName15.Size = new System.Drawing.Size(105, 12);
@@ -719,7 +719,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             this.field_ComboBox12.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox12.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox12.Field = CameraDevice.Setting.eField.A0010_3_01;
+            this.field_ComboBox12.Field = Ralvirix.TorviNex.eField.A0010_3_01;
             this.field_ComboBox12.FormattingEnabled = true;
             this.field_ComboBox12.Location = new System.Drawing.Point(226, 223);
             this.field_ComboBox12.Maximum = 0;
@@ -732,7 +732,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_LabelName16
             // 
             this.field_LabelName16.AutoSize = true;
-            this.field_LabelName16.Field = CameraDevice.Setting.eField.A0011_0_03;
+            this.field_LabelName16.Field = Ralvirix.TorviNex.eField.A0011_0_03;
             this.field_LabelName16.Location = new System.Drawing.Point(6, 200);
             this.field_LabelName16.Name = "field_LabelName16";
             this.field_LabelName16.Size = new System.Drawing.Size(129, 12);
@@ -743,7 +743,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             this.field_ComboBox13.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox13.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox13.Field = CameraDevice.Setting.eField.A0011_0_03;
+            this.field_ComboBox13.Field = Ralvirix.TorviNex.eField.A0011_0_03;
             this.field_ComboBox13.FormattingEnabled = true;
             this.field_ComboBox13.Location = new System.Drawing.Point(226, 197);
             this.field_ComboBox13.Maximum = 0;
@@ -756,7 +756,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_LabelName17
             // 
             this.field_LabelName17.AutoSize = true;
-            this.field_LabelName17.Field = CameraDevice.Setting.eField.A0011_3_01;
+            this.field_LabelName17.Field = Ralvirix.TorviNex.eField.A0011_3_01;
             this.field_LabelName17.Location = new System.Drawing.Point(6, 71);
             this.field_LabelName17.Name = "field_LabelName17";
             this.field_LabelName17.Size = new System.Drawing.Size(257, 12);
@@ -767,7 +767,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             this.field_ComboBox14.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox14.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox14.Field = CameraDevice.Setting.eField.A0011_3_01;
+            this.field_ComboBox14.Field = Ralvirix.TorviNex.eField.A0011_3_01;
             this.field_ComboBox14.FormattingEnabled = true;
             this.field_ComboBox14.Location = new System.Drawing.Point(226, 89);
             this.field_ComboBox14.Maximum = 0;
@@ -780,7 +780,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_LabelName18
             // 
             this.field_LabelName18.AutoSize = true;
-            this.field_LabelName18.Field = CameraDevice.Setting.eField.A0010_7_01;
+            this.field_LabelName18.Field = Ralvirix.TorviNex.eField.A0010_7_01;
             this.field_LabelName18.Location = new System.Drawing.Point(6, 26);
             this.field_LabelName18.Name = "field_LabelName18";
             this.field_LabelName18.Size = new System.Drawing.Size(233, 12);
@@ -791,7 +791,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             this.field_ComboBox15.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox15.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox15.Field = CameraDevice.Setting.eField.A0010_7_01;
+            this.field_ComboBox15.Field = Ralvirix.TorviNex.eField.A0010_7_01;
             this.field_ComboBox15.FormattingEnabled = true;
             this.field_ComboBox15.Location = new System.Drawing.Point(226, 44);
             this.field_ComboBox15.Maximum = 0;
@@ -804,7 +804,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_LabelName19
             // 
             this.field_LabelName19.AutoSize = true;
-            this.field_LabelName19.Field = CameraDevice.Setting.eField.A0010_6_01;
+            this.field_LabelName19.Field = Ralvirix.TorviNex.eField.A0010_6_01;
             this.field_LabelName19.Location = new System.Drawing.Point(6, 158);
             this.field_LabelName19.Name = "field_LabelName19";
             this.field_LabelName19.Size = new System.Drawing.Size(90, 12);
@@ -815,7 +815,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             this.field_ComboBox16.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox16.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox16.Field = CameraDevice.Setting.eField.A0010_6_01;
+            this.field_ComboBox16.Field = Ralvirix.TorviNex.eField.A0010_6_01;
             this.field_ComboBox16.FormattingEnabled = true;
             this.field_ComboBox16.Location = new System.Drawing.Point(226, 155);
             this.field_ComboBox16.Maximum = 0;
@@ -828,7 +828,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_LabelName20
             // 
             this.field_LabelName20.AutoSize = true;
-            this.field_LabelName20.Field = CameraDevice.Setting.eField.A0010_0_03_ForAnalog;
+            this.field_LabelName20.Field = Ralvirix.TorviNex.eField.A0010_0_03_ForAnalog;
             this.field_LabelName20.Location = new System.Drawing.Point(6, 132);
             this.field_LabelName20.Name = "field_LabelName20";
             this.field_LabelName20.Size = new System.Drawing.Size(138, 12);
@@ -839,7 +839,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             this.field_ComboBox17.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox17.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox17.Field = CameraDevice.Setting.eField.A0010_0_03_ForAnalog;
+            this.field_ComboBox17.Field = Ralvirix.TorviNex.eField.A0010_0_03_ForAnalog;
             this.field_ComboBox17.FormattingEnabled = true;
             this.field_ComboBox17.Location = new System.Drawing.Point(226, 129);
             this.field_ComboBox17.Maximum = 0;
@@ -871,7 +871,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             // field_ReadOnly3
             // 
-            this.field_ReadOnly3.Field = CameraDevice.Setting.eField.A0072_0_08;
+            this.field_ReadOnly3.Field = Ralvirix.TorviNex.eField.A0072_0_08;
             this.field_ReadOnly3.Location = new System.Drawing.Point(224, 18);
             this.field_ReadOnly3.Name = "field_ReadOnly3";
             this.field_ReadOnly3.ReadOnly = true;
@@ -910,7 +910,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             // field_NumericUpDown6
             // 
-            this.field_NumericUpDown6.Field = CameraDevice.Setting.eField.A0062_0_08;
+            this.field_NumericUpDown6.Field = Ralvirix.TorviNex.eField.A0062_0_08;
             this.field_NumericUpDown6.Location = new System.Drawing.Point(226, 95);
             this.field_NumericUpDown6.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown6.Name = "field_NumericUpDown6";
@@ -921,7 +921,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_LabelName24
             // 
             this.field_LabelName24.AutoSize = true;
-            this.field_LabelName24.Field = CameraDevice.Setting.eField.A0062_0_08;
+            this.field_LabelName24.Field = Ralvirix.TorviNex.eField.A0062_0_08;
             this.field_LabelName24.Location = new System.Drawing.Point(6, 97);
             this.field_LabelName24.Name = "field_LabelName24";
             this.field_LabelName24.Size = new System.Drawing.Size(191, 12);
@@ -931,7 +931,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_TrackBar2
             // 
             this.field_TrackBar2.AutoSize = false;
-            this.field_TrackBar2.Field = CameraDevice.Setting.eField.A0062_0_08;
+            this.field_TrackBar2.Field = Ralvirix.TorviNex.eField.A0062_0_08;
             this.field_TrackBar2.Location = new System.Drawing.Point(290, 95);
             this.field_TrackBar2.Maximum = 1;
             this.field_TrackBar2.MoveNextCtrlByEnterKey = true;
@@ -942,7 +942,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             // field_NumericUpDown4
             // 
-            this.field_NumericUpDown4.Field = CameraDevice.Setting.eField.A0030_0_08;
+            this.field_NumericUpDown4.Field = Ralvirix.TorviNex.eField.A0030_0_08;
             this.field_NumericUpDown4.Location = new System.Drawing.Point(226, 43);
             this.field_NumericUpDown4.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown4.Name = "field_NumericUpDown4";
@@ -953,7 +953,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_LabelName22
             // 
             this.field_LabelName22.AutoSize = true;
-            this.field_LabelName22.Field = CameraDevice.Setting.eField.A0030_0_08;
+            this.field_LabelName22.Field = Ralvirix.TorviNex.eField.A0030_0_08;
             this.field_LabelName22.Location = new System.Drawing.Point(6, 45);
             this.field_LabelName22.Name = "field_LabelName22";
             this.field_LabelName22.Size = new System.Drawing.Size(191, 12);
@@ -963,7 +963,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_TrackBar3
             // 
             this.field_TrackBar3.AutoSize = false;
-            this.field_TrackBar3.Field = CameraDevice.Setting.eField.A0030_0_08;
+            this.field_TrackBar3.Field = Ralvirix.TorviNex.eField.A0030_0_08;
             this.field_TrackBar3.Location = new System.Drawing.Point(290, 43);
             this.field_TrackBar3.Maximum = 1;
             this.field_TrackBar3.MoveNextCtrlByEnterKey = true;
@@ -975,7 +975,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_LabelName23
             // 
             this.field_LabelName23.AutoSize = true;
-            this.field_LabelName23.Field = CameraDevice.Setting.eField.A0072_0_08;
+            this.field_LabelName23.Field = Ralvirix.TorviNex.eField.A0072_0_08;
             this.field_LabelName23.Location = new System.Drawing.Point(6, 20);
             this.field_LabelName23.Name = "field_LabelName23";
             this.field_LabelName23.Size = new System.Drawing.Size(97, 12);
@@ -996,7 +996,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_LabelName25
             // 
             this.field_LabelName25.AutoSize = true;
-            this.field_LabelName25.Field = CameraDevice.Setting.eField.A0011_5_02_ForVGA;
+            this.field_LabelName25.Field = Ralvirix.TorviNex.eField.A0011_5_02_ForVGA;
             this.field_LabelName25.Location = new System.Drawing.Point(6, 21);
             this.field_LabelName25.Name = "field_LabelName25";
             this.field_LabelName25.Size = new System.Drawing.Size(117, 12);
@@ -1007,7 +1007,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             this.field_ComboBox19.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox19.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox19.Field = CameraDevice.Setting.eField.A0011_5_02_ForVGA;
+            this.field_ComboBox19.Field = Ralvirix.TorviNex.eField.A0011_5_02_ForVGA;
             this.field_ComboBox19.FormattingEnabled = true;
             this.field_ComboBox19.Location = new System.Drawing.Point(226, 18);
             this.field_ComboBox19.Maximum = 0;
@@ -1042,7 +1042,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             // field_NumericUpDown7
             // 
-            this.field_NumericUpDown7.Field = CameraDevice.Setting.eField.A0028_0_08;
+            this.field_NumericUpDown7.Field = Ralvirix.TorviNex.eField.A0028_0_08;
             this.field_NumericUpDown7.Location = new System.Drawing.Point(226, 18);
             this.field_NumericUpDown7.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown7.Name = "field_NumericUpDown7";
@@ -1053,7 +1053,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_LabelName26
             // 
             this.field_LabelName26.AutoSize = true;
-            this.field_LabelName26.Field = CameraDevice.Setting.eField.A0028_0_08;
+            this.field_LabelName26.Field = Ralvirix.TorviNex.eField.A0028_0_08;
             this.field_LabelName26.Location = new System.Drawing.Point(6, 20);
             this.field_LabelName26.Name = "field_LabelName26";
             this.field_LabelName26.Size = new System.Drawing.Size(106, 12);
@@ -1063,7 +1063,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_TrackBar6
             // 
             this.field_TrackBar6.AutoSize = false;
-            this.field_TrackBar6.Field = CameraDevice.Setting.eField.A0028_0_08;
+            this.field_TrackBar6.Field = Ralvirix.TorviNex.eField.A0028_0_08;
             this.field_TrackBar6.Location = new System.Drawing.Point(290, 18);
             this.field_TrackBar6.Maximum = 1;
             this.field_TrackBar6.MoveNextCtrlByEnterKey = true;
@@ -1089,7 +1089,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             // field_NumericUpDown8
             // 
-            this.field_NumericUpDown8.Field = CameraDevice.Setting.eField.A0026_0_16;
+            this.field_NumericUpDown8.Field = Ralvirix.TorviNex.eField.A0026_0_16;
             this.field_NumericUpDown8.Location = new System.Drawing.Point(226, 51);
             this.field_NumericUpDown8.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown8.Name = "field_NumericUpDown8";
@@ -1100,7 +1100,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_LabelName27
             // 
             this.field_LabelName27.AutoSize = true;
-            this.field_LabelName27.Field = CameraDevice.Setting.eField.A0026_0_16;
+            this.field_LabelName27.Field = Ralvirix.TorviNex.eField.A0026_0_16;
             this.field_LabelName27.Location = new System.Drawing.Point(6, 53);
             this.field_LabelName27.Name = "field_LabelName27";
             this.field_LabelName27.Size = new System.Drawing.Size(177, 12);
@@ -1110,7 +1110,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_TrackBar5
             // 
             this.field_TrackBar5.AutoSize = false;
-            this.field_TrackBar5.Field = CameraDevice.Setting.eField.A0026_0_16;
+            this.field_TrackBar5.Field = Ralvirix.TorviNex.eField.A0026_0_16;
             this.field_TrackBar5.Location = new System.Drawing.Point(290, 51);
             this.field_TrackBar5.Maximum = 1;
             this.field_TrackBar5.MoveNextCtrlByEnterKey = true;
@@ -1121,7 +1121,7 @@ namespace Ralvirix.TorviNex.TabPage
             // 
             // field_NumericUpDown9
             // 
-            this.field_NumericUpDown9.Field = CameraDevice.Setting.eField.A0024_0_16;
+            this.field_NumericUpDown9.Field = Ralvirix.TorviNex.eField.A0024_0_16;
             this.field_NumericUpDown9.Location = new System.Drawing.Point(226, 22);
             this.field_NumericUpDown9.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown9.Name = "field_NumericUpDown9";
@@ -1132,7 +1132,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_LabelName28
             // 
             this.field_LabelName28.AutoSize = true;
-            this.field_LabelName28.Field = CameraDevice.Setting.eField.A0024_0_16;
+            this.field_LabelName28.Field = Ralvirix.TorviNex.eField.A0024_0_16;
             this.field_LabelName28.Location = new System.Drawing.Point(6, 24);
             this.field_LabelName28.Name = "field_LabelName28";
             this.field_LabelName28.Size = new System.Drawing.Size(177, 12);
@@ -1142,7 +1142,7 @@ namespace Ralvirix.TorviNex.TabPage
             // field_TrackBar7
             // 
             this.field_TrackBar7.AutoSize = false;
-            this.field_TrackBar7.Field = CameraDevice.Setting.eField.A0024_0_16;
+            this.field_TrackBar7.Field = Ralvirix.TorviNex.eField.A0024_0_16;
             this.field_TrackBar7.Location = new System.Drawing.Point(290, 22);
             this.field_TrackBar7.Maximum = 1;
             this.field_TrackBar7.MoveNextCtrlByEnterKey = true;

@@ -75,50 +75,50 @@ protected override void Dispose(bool disposing)
         private void InitializeComponent()
         {
             this.groupBox6 = new System.Windows.Forms.GroupBox();
-            this.field_LabelName6 = new Ralvirix.TorviNex.TabPage.Field_LabelName();
-            this.field_ComboBox2 = new Ralvirix.TorviNex.TabPage.Field_ComboBox();
-            this.field_LabelName11 = new Ralvirix.TorviNex.TabPage.Field_LabelName();
-            this.field_ComboBox9 = new Ralvirix.TorviNex.TabPage.Field_ComboBox();
+            this.field_LabelName6 = new Ralvirix.TorviNex.Field_LabelName();
+            this.field_ComboBox2 = new Ralvirix.TorviNex.Field_ComboBox();
+            this.field_LabelName11 = new Ralvirix.TorviNex.Field_LabelName();
+            this.field_ComboBox9 = new Ralvirix.TorviNex.Field_ComboBox();
             this.groupBox7 = new System.Windows.Forms.GroupBox();
-            this.field_LabelName23 = new Ralvirix.TorviNex.TabPage.Field_LabelName();
-            this.field_ComboBox15 = new Ralvirix.TorviNex.TabPage.Field_ComboBox();
+            this.field_LabelName23 = new Ralvirix.TorviNex.Field_LabelName();
+            this.field_ComboBox15 = new Ralvirix.TorviNex.Field_ComboBox();
             this.groupBox5 = new System.Windows.Forms.GroupBox();
-            this.field_DispInfo2 = new Ralvirix.TorviNex.TabPage.Field_DispInfo();
-            this.field_NumericUpDown7 = new Ralvirix.TorviNex.TabPage.Field_NumericUpDown();
-            this.field_LabelName15 = new Ralvirix.TorviNex.TabPage.Field_LabelName();
-            this.field_TrackBar6 = new Ralvirix.TorviNex.TabPage.Field_TrackBar();
+            this.field_DispInfo2 = new Ralvirix.TorviNex.Field_DispInfo();
+            this.field_NumericUpDown7 = new Ralvirix.TorviNex.Field_NumericUpDown();
+            this.field_LabelName15 = new Ralvirix.TorviNex.Field_LabelName();
+            this.field_TrackBar6 = new Ralvirix.TorviNex.Field_TrackBar();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
-            this.field_LabelName12 = new Ralvirix.TorviNex.TabPage.Field_LabelName();
-            this.field_ComboBox11 = new Ralvirix.TorviNex.TabPage.Field_ComboBox();
-            this.field_LabelName9 = new Ralvirix.TorviNex.TabPage.Field_LabelName();
-            this.field_ComboBox7 = new Ralvirix.TorviNex.TabPage.Field_ComboBox();
-            this.field_LabelName8 = new Ralvirix.TorviNex.TabPage.Field_LabelName();
-            this.field_ComboBox6 = new Ralvirix.TorviNex.TabPage.Field_ComboBox();
+            this.field_LabelName12 = new Ralvirix.TorviNex.Field_LabelName();
+            this.field_ComboBox11 = new Ralvirix.TorviNex.Field_ComboBox();
+            this.field_LabelName9 = new Ralvirix.TorviNex.Field_LabelName();
+            this.field_ComboBox7 = new Ralvirix.TorviNex.Field_ComboBox();
+            this.field_LabelName8 = new Ralvirix.TorviNex.Field_LabelName();
+            this.field_ComboBox6 = new Ralvirix.TorviNex.Field_ComboBox();
             System.Windows.Forms.Label label1 = new System.Windows.Forms.Label();
-            this.field_LabelName22 = new Ralvirix.TorviNex.TabPage.Field_LabelName();
-            this.field_ComboBox14 = new Ralvirix.TorviNex.TabPage.Field_ComboBox();
-            this.field_LabelName17 = new Ralvirix.TorviNex.TabPage.Field_LabelName();
-            this.field_ComboBox10 = new Ralvirix.TorviNex.TabPage.Field_ComboBox();
-            this.field_LabelName10 = new Ralvirix.TorviNex.TabPage.Field_LabelName();
-            this.field_ComboBox8 = new Ralvirix.TorviNex.TabPage.Field_ComboBox();
-            this.field_LabelName2 = new Ralvirix.TorviNex.TabPage.Field_LabelName();
-            this.field_ComboBox5 = new Ralvirix.TorviNex.TabPage.Field_ComboBox();
-            this.field_LabelName7 = new Ralvirix.TorviNex.TabPage.Field_LabelName();
-            this.field_ComboBox3 = new Ralvirix.TorviNex.TabPage.Field_ComboBox();
+            this.field_LabelName22 = new Ralvirix.TorviNex.Field_LabelName();
+            this.field_ComboBox14 = new Ralvirix.TorviNex.Field_ComboBox();
+            this.field_LabelName17 = new Ralvirix.TorviNex.Field_LabelName();
+            this.field_ComboBox10 = new Ralvirix.TorviNex.Field_ComboBox();
+            this.field_LabelName10 = new Ralvirix.TorviNex.Field_LabelName();
+            this.field_ComboBox8 = new Ralvirix.TorviNex.Field_ComboBox();
+            this.field_LabelName2 = new Ralvirix.TorviNex.Field_LabelName();
+            this.field_ComboBox5 = new Ralvirix.TorviNex.Field_ComboBox();
+            this.field_LabelName7 = new Ralvirix.TorviNex.Field_LabelName();
+            this.field_ComboBox3 = new Ralvirix.TorviNex.Field_ComboBox();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.field_DispInfo1 = new Ralvirix.TorviNex.TabPage.Field_DispInfo();
-            this.field_NumericUpDown1 = new Ralvirix.TorviNex.TabPage.Field_NumericUpDown();
-            this.field_LabelName4 = new Ralvirix.TorviNex.TabPage.Field_LabelName();
-            this.field_ComboBox1 = new Ralvirix.TorviNex.TabPage.Field_ComboBox();
-            this.field_LabelName1 = new Ralvirix.TorviNex.TabPage.Field_LabelName();
-            this.field_TrackBar1 = new Ralvirix.TorviNex.TabPage.Field_TrackBar();
+            this.field_DispInfo1 = new Ralvirix.TorviNex.Field_DispInfo();
+            this.field_NumericUpDown1 = new Ralvirix.TorviNex.Field_NumericUpDown();
+            this.field_LabelName4 = new Ralvirix.TorviNex.Field_LabelName();
+            this.field_ComboBox1 = new Ralvirix.TorviNex.Field_ComboBox();
+            this.field_LabelName1 = new Ralvirix.TorviNex.Field_LabelName();
+            this.field_TrackBar1 = new Ralvirix.TorviNex.Field_TrackBar();
             this.groupBox8 = new System.Windows.Forms.GroupBox();
-            this.field_NumericUpDown2 = new Ralvirix.TorviNex.TabPage.Field_NumericUpDown();
-            this.field_LabelName3 = new Ralvirix.TorviNex.TabPage.Field_LabelName();
-            this.field_TrackBar4 = new Ralvirix.TorviNex.TabPage.Field_TrackBar();
+            this.field_NumericUpDown2 = new Ralvirix.TorviNex.Field_NumericUpDown();
+            this.field_LabelName3 = new Ralvirix.TorviNex.Field_LabelName();
+            this.field_TrackBar4 = new Ralvirix.TorviNex.Field_TrackBar();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
-            this.field_LabelName5 = new Ralvirix.TorviNex.TabPage.Field_LabelName();
-            this.field_ComboBox4 = new Ralvirix.TorviNex.TabPage.Field_ComboBox();
+            this.field_LabelName5 = new Ralvirix.TorviNex.Field_LabelName();
+            this.field_ComboBox4 = new Ralvirix.TorviNex.Field_ComboBox();
             this.groupBox6.SuspendLayout();
             this.groupBox7.SuspendLayout();
             this.groupBox5.SuspendLayout();
@@ -158,7 +158,7 @@ protected override void Dispose(bool disposing)
             // field_LabelName6
             // 
             this.field_LabelName6.AutoSize = true;
-            this.field_LabelName6.Field = Ralvirix.TorviNex.TabPage.eField.A0068_5_01;
+            this.field_LabelName6.Field = Ralvirix.TorviNex.eField.A0068_5_01;
             this.field_LabelName6.Location = new System.Drawing.Point(6, 47);
             this.field_LabelName6.Name = "field_LabelName6";
             this.field_LabelName6.Size = new System.Drawing.Size(101, 12);
@@ -169,7 +169,7 @@ protected override void Dispose(bool disposing)
             // 
             this.field_ComboBox2.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox2.Field = Ralvirix.TorviNex.TabPage.eField.A0068_5_01;
+            this.field_ComboBox2.Field = Ralvirix.TorviNex.eField.A0068_5_01;
             this.field_ComboBox2.FormattingEnabled = true;
             this.field_ComboBox2.Location = new System.Drawing.Point(226, 44);
             this.field_ComboBox2.Maximum = 0;
@@ -182,7 +182,7 @@ protected override void Dispose(bool disposing)
             // field_LabelName11
             // 
             this.field_LabelName11.AutoSize = true;
-            this.field_LabelName11.Field = Ralvirix.TorviNex.TabPage.eField.A0068_4_01;
+            this.field_LabelName11.Field = Ralvirix.TorviNex.eField.A0068_4_01;
             this.field_LabelName11.Location = new System.Drawing.Point(6, 21);
             this.field_LabelName11.Name = "field_LabelName11";
             this.field_LabelName11.Size = new System.Drawing.Size(112, 12);
@@ -193,7 +193,7 @@ protected override void Dispose(bool disposing)
             // 
             this.field_ComboBox9.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox9.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox9.Field = Ralvirix.TorviNex.TabPage.eField.A0068_4_01;
+            this.field_ComboBox9.Field = Ralvirix.TorviNex.eField.A0068_4_01;
             this.field_ComboBox9.FormattingEnabled = true;
             this.field_ComboBox9.Location = new System.Drawing.Point(226, 18);
             this.field_ComboBox9.Maximum = 0;
@@ -217,7 +217,7 @@ protected override void Dispose(bool disposing)
             // field_LabelName23
             // 
             this.field_LabelName23.AutoSize = true;
-            this.field_LabelName23.Field = Ralvirix.TorviNex.TabPage.eField.A0014_0_01;
+            this.field_LabelName23.Field = Ralvirix.TorviNex.eField.A0014_0_01;
             this.field_LabelName23.Location = new System.Drawing.Point(6, 21);
             this.field_LabelName23.Name = "field_LabelName23";
             this.field_LabelName23.Size = new System.Drawing.Size(210, 12);
@@ -228,7 +228,7 @@ protected override void Dispose(bool disposing)
             // 
             this.field_ComboBox15.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox15.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox15.Field = Ralvirix.TorviNex.TabPage.eField.A0014_0_01;
+            this.field_ComboBox15.Field = Ralvirix.TorviNex.eField.A0014_0_01;
             this.field_ComboBox15.FormattingEnabled = true;
             this.field_ComboBox15.Location = new System.Drawing.Point(226, 18);
             this.field_ComboBox15.Maximum = 0;
@@ -253,7 +253,7 @@ protected override void Dispose(bool disposing)
             // 
             // field_DispInfo2
             // 
-            this.field_DispInfo2.DispInfo = Ralvirix.TorviNex.TabPage.eDispInfo.TriggerDelay;
+            this.field_DispInfo2.DispInfo = Ralvirix.TorviNex.eDispInfo.TriggerDelay;
             this.field_DispInfo2.Location = new System.Drawing.Point(226, 44);
             this.field_DispInfo2.Name = "field_DispInfo2";
             this.field_DispInfo2.ReadOnly = true;
@@ -263,7 +263,7 @@ protected override void Dispose(bool disposing)
             // 
             // field_NumericUpDown7
             // 
-            this.field_NumericUpDown7.Field = Ralvirix.TorviNex.TabPage.eField.A0028_0_08;
+            this.field_NumericUpDown7.Field = Ralvirix.TorviNex.eField.A0028_0_08;
             this.field_NumericUpDown7.Location = new System.Drawing.Point(226, 18);
             this.field_NumericUpDown7.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown7.Name = "field_NumericUpDown7";
@@ -274,7 +274,7 @@ protected override void Dispose(bool disposing)
             // field_LabelName15
             // 
             this.field_LabelName15.AutoSize = true;
-            this.field_LabelName15.Field = Ralvirix.TorviNex.TabPage.eField.A0028_0_08;
+            this.field_LabelName15.Field = Ralvirix.TorviNex.eField.A0028_0_08;
             this.field_LabelName15.Location = new System.Drawing.Point(6, 20);
             this.field_LabelName15.Name = "field_LabelName15";
             this.field_LabelName15.Size = new System.Drawing.Size(102, 12);
@@ -284,7 +284,7 @@ protected override void Dispose(bool disposing)
             // field_TrackBar6
             // 
             this.field_TrackBar6.AutoSize = false;
-            this.field_TrackBar6.Field = Ralvirix.TorviNex.TabPage.eField.A0028_0_08;
+            this.field_TrackBar6.Field = Ralvirix.TorviNex.eField.A0028_0_08;
             this.field_TrackBar6.Location = new System.Drawing.Point(290, 18);
             this.field_TrackBar6.Maximum = 1;
             this.field_TrackBar6.MoveNextCtrlByEnterKey = true;
@@ -322,7 +322,7 @@ protected override void Dispose(bool disposing)
             // field_LabelName12
             // 
             this.field_LabelName12.AutoSize = true;
-            this.field_LabelName12.Field = Ralvirix.TorviNex.TabPage.eField.A002A_0_02;
+            this.field_LabelName12.Field = Ralvirix.TorviNex.eField.A002A_0_02;
             this.field_LabelName12.Location = new System.Drawing.Point(6, 233);
             this.field_LabelName12.Name = "field_LabelName12";
             this.field_LabelName12.Size = new System.Drawing.Size(74, 12);
@@ -333,7 +333,7 @@ protected override void Dispose(bool disposing)
             // 
             this.field_ComboBox11.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox11.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox11.Field = Ralvirix.TorviNex.TabPage.eField.A002A_0_02;
+            this.field_ComboBox11.Field = Ralvirix.TorviNex.eField.A002A_0_02;
             this.field_ComboBox11.FormattingEnabled = true;
             this.field_ComboBox11.Location = new System.Drawing.Point(226, 230);
             this.field_ComboBox11.Maximum = 0;
@@ -346,7 +346,7 @@ protected override void Dispose(bool disposing)
             // field_LabelName9
             // 
             this.field_LabelName9.AutoSize = true;
-            this.field_LabelName9.Field = Ralvirix.TorviNex.TabPage.eField.A002A_4_02;
+            this.field_LabelName9.Field = Ralvirix.TorviNex.eField.A002A_4_02;
             this.field_LabelName9.Location = new System.Drawing.Point(6, 207);
             this.field_LabelName9.Name = "field_LabelName9";
             this.field_LabelName9.Size = new System.Drawing.Size(87, 12);
@@ -357,7 +357,7 @@ protected override void Dispose(bool disposing)
             // 
             this.field_ComboBox7.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox7.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox7.Field = Ralvirix.TorviNex.TabPage.eField.A002A_4_02;
+            this.field_ComboBox7.Field = Ralvirix.TorviNex.eField.A002A_4_02;
             this.field_ComboBox7.FormattingEnabled = true;
             this.field_ComboBox7.Location = new System.Drawing.Point(226, 204);
             this.field_ComboBox7.Maximum = 0;
@@ -370,7 +370,7 @@ protected override void Dispose(bool disposing)
             // field_LabelName8
             // 
             this.field_LabelName8.AutoSize = true;
-            this.field_LabelName8.Field = Ralvirix.TorviNex.TabPage.eField.A0012_4_01_ForCM2M4M;
+            this.field_LabelName8.Field = Ralvirix.TorviNex.eField.A0012_4_01_ForCM2M4M;
             this.field_LabelName8.Location = new System.Drawing.Point(6, 155);
             this.field_LabelName8.Name = "field_LabelName8";
             this.field_LabelName8.Size = new System.Drawing.Size(148, 12);
@@ -381,7 +381,7 @@ protected override void Dispose(bool disposing)
             // 
             this.field_ComboBox6.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox6.Field = Ralvirix.TorviNex.TabPage.eField.A0012_4_01_ForCM2M4M;
+            this.field_ComboBox6.Field = Ralvirix.TorviNex.eField.A0012_4_01_ForCM2M4M;
             this.field_ComboBox6.FormattingEnabled = true;
             this.field_ComboBox6.Location = new System.Drawing.Point(226, 152);
             this.field_ComboBox6.Maximum = 0;
@@ -394,7 +394,7 @@ protected override void Dispose(bool disposing)
             // field_LabelName22
             // 
             this.field_LabelName22.AutoSize = true;
-            this.field_LabelName22.Field = Ralvirix.TorviNex.TabPage.eField.A0012_6_02_ForR8;
+            this.field_LabelName22.Field = Ralvirix.TorviNex.eField.A0012_6_02_ForR8;
             this.field_LabelName22.Location = new System.Drawing.Point(6, 181);
             this.field_LabelName22.Name = "field_LabelName22";
             this.field_LabelName22.Size = new System.Drawing.Size(178, 12);
@@ -405,7 +405,7 @@ protected override void Dispose(bool disposing)
             // 
             this.field_ComboBox14.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox14.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox14.Field = Ralvirix.TorviNex.TabPage.eField.A0012_6_02_ForR8;
+            this.field_ComboBox14.Field = Ralvirix.TorviNex.eField.A0012_6_02_ForR8;
             this.field_ComboBox14.FormattingEnabled = true;
             this.field_ComboBox14.Location = new System.Drawing.Point(226, 178);
             this.field_ComboBox14.Maximum = 0;
@@ -418,7 +418,7 @@ protected override void Dispose(bool disposing)
             // field_LabelName17
             // 
             this.field_LabelName17.AutoSize = true;
-            this.field_LabelName17.Field = Ralvirix.TorviNex.TabPage.eField.A0012_5_01;
+            this.field_LabelName17.Field = Ralvirix.TorviNex.eField.A0012_5_01;
             this.field_LabelName17.Location = new System.Drawing.Point(6, 114);
             this.field_LabelName17.Name = "field_LabelName17";
             this.field_LabelName17.Size = new System.Drawing.Size(157, 12);
@@ -429,7 +429,7 @@ protected override void Dispose(bool disposing)
             // 
             this.field_ComboBox10.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox10.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox10.Field = Ralvirix.TorviNex.TabPage.eField.A0012_5_01;
+            this.field_ComboBox10.Field = Ralvirix.TorviNex.eField.A0012_5_01;
             this.field_ComboBox10.FormattingEnabled = true;
             this.field_ComboBox10.Location = new System.Drawing.Point(226, 111);
             this.field_ComboBox10.Maximum = 0;
@@ -442,7 +442,7 @@ protected override void Dispose(bool disposing)
             // field_LabelName10
             // 
             this.field_LabelName10.AutoSize = true;
-            this.field_LabelName10.Field = Ralvirix.TorviNex.TabPage.eField.A0010_4_01;
+            this.field_LabelName10.Field = Ralvirix.TorviNex.eField.A0010_4_01;
             this.field_LabelName10.Location = new System.Drawing.Point(6, 41);
             this.field_LabelName10.Name = "field_LabelName10";
             this.field_LabelName10.Size = new System.Drawing.Size(110, 12);
@@ -453,7 +453,7 @@ protected override void Dispose(bool disposing)
             // 
             this.field_ComboBox8.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox8.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox8.Field = Ralvirix.TorviNex.TabPage.eField.A0010_4_01;
+            this.field_ComboBox8.Field = Ralvirix.TorviNex.eField.A0010_4_01;
             this.field_ComboBox8.FormattingEnabled = true;
             this.field_ComboBox8.Location = new System.Drawing.Point(226, 38);
             this.field_ComboBox8.Maximum = 0;
@@ -466,7 +466,7 @@ protected override void Dispose(bool disposing)
             // field_LabelName2
             // 
             this.field_LabelName2.AutoSize = true;
-            this.field_LabelName2.Field = Ralvirix.TorviNex.TabPage.eField.A0011_3_01;
+            this.field_LabelName2.Field = Ralvirix.TorviNex.eField.A0011_3_01;
             this.field_LabelName2.Location = new System.Drawing.Point(6, 67);
             this.field_LabelName2.Name = "field_LabelName2";
             this.field_LabelName2.Size = new System.Drawing.Size(291, 12);
@@ -477,7 +477,7 @@ protected override void Dispose(bool disposing)
             // 
             this.field_ComboBox5.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox5.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox5.Field = Ralvirix.TorviNex.TabPage.eField.A0011_3_01;
+            this.field_ComboBox5.Field = Ralvirix.TorviNex.eField.A0011_3_01;
             this.field_ComboBox5.FormattingEnabled = true;
             this.field_ComboBox5.Location = new System.Drawing.Point(226, 85);
             this.field_ComboBox5.Maximum = 0;
@@ -490,7 +490,7 @@ protected override void Dispose(bool disposing)
             // field_LabelName7
             // 
             this.field_LabelName7.AutoSize = true;
-            this.field_LabelName7.Field = Ralvirix.TorviNex.TabPage.eField.A0010_6_01;
+            this.field_LabelName7.Field = Ralvirix.TorviNex.eField.A0010_6_01;
             this.field_LabelName7.Location = new System.Drawing.Point(6, 15);
             this.field_LabelName7.Name = "field_LabelName7";
             this.field_LabelName7.Size = new System.Drawing.Size(120, 12);
@@ -501,7 +501,7 @@ protected override void Dispose(bool disposing)
             // 
             this.field_ComboBox3.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox3.Field = Ralvirix.TorviNex.TabPage.eField.A0010_6_01;
+            this.field_ComboBox3.Field = Ralvirix.TorviNex.eField.A0010_6_01;
             this.field_ComboBox3.FormattingEnabled = true;
             this.field_ComboBox3.Location = new System.Drawing.Point(226, 12);
             this.field_ComboBox3.Maximum = 0;
@@ -528,7 +528,7 @@ protected override void Dispose(bool disposing)
             // 
             // field_DispInfo1
             // 
-            this.field_DispInfo1.DispInfo = Ralvirix.TorviNex.TabPage.eDispInfo.Shutter;
+            this.field_DispInfo1.DispInfo = Ralvirix.TorviNex.eDispInfo.Shutter;
             this.field_DispInfo1.Location = new System.Drawing.Point(226, 71);
             this.field_DispInfo1.Name = "field_DispInfo1";
             this.field_DispInfo1.ReadOnly = true;
@@ -538,7 +538,7 @@ protected override void Dispose(bool disposing)
             // 
             // field_NumericUpDown1
             // 
-            this.field_NumericUpDown1.Field = Ralvirix.TorviNex.TabPage.eField.A0020_0_24_ForCM;
+            this.field_NumericUpDown1.Field = Ralvirix.TorviNex.eField.A0020_0_24_ForCM;
             this.field_NumericUpDown1.Location = new System.Drawing.Point(226, 46);
             this.field_NumericUpDown1.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown1.Name = "field_NumericUpDown1";
@@ -549,7 +549,7 @@ protected override void Dispose(bool disposing)
             // field_LabelName4
             // 
             this.field_LabelName4.AutoSize = true;
-            this.field_LabelName4.Field = Ralvirix.TorviNex.TabPage.eField.A0010_5_01;
+            this.field_LabelName4.Field = Ralvirix.TorviNex.eField.A0010_5_01;
             this.field_LabelName4.Location = new System.Drawing.Point(6, 24);
             this.field_LabelName4.Name = "field_LabelName4";
             this.field_LabelName4.Size = new System.Drawing.Size(108, 12);
@@ -560,7 +560,7 @@ protected override void Dispose(bool disposing)
             // 
             this.field_ComboBox1.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox1.Field = Ralvirix.TorviNex.TabPage.eField.A0010_5_01;
+            this.field_ComboBox1.Field = Ralvirix.TorviNex.eField.A0010_5_01;
             this.field_ComboBox1.FormattingEnabled = true;
             this.field_ComboBox1.Location = new System.Drawing.Point(226, 21);
             this.field_ComboBox1.Maximum = 0;
@@ -573,7 +573,7 @@ protected override void Dispose(bool disposing)
             // field_LabelName1
             // 
             this.field_LabelName1.AutoSize = true;
-            this.field_LabelName1.Field = Ralvirix.TorviNex.TabPage.eField.A0020_0_24_ForCM;
+            this.field_LabelName1.Field = Ralvirix.TorviNex.eField.A0020_0_24_ForCM;
             this.field_LabelName1.Location = new System.Drawing.Point(6, 48);
             this.field_LabelName1.Name = "field_LabelName1";
             this.field_LabelName1.Size = new System.Drawing.Size(148, 12);
@@ -583,7 +583,7 @@ protected override void Dispose(bool disposing)
             // field_TrackBar1
             // 
             this.field_TrackBar1.AutoSize = false;
-            this.field_TrackBar1.Field = Ralvirix.TorviNex.TabPage.eField.A0020_0_24_ForCM;
+            this.field_TrackBar1.Field = Ralvirix.TorviNex.eField.A0020_0_24_ForCM;
             this.field_TrackBar1.Location = new System.Drawing.Point(321, 46);
             this.field_TrackBar1.Maximum = 1;
             this.field_TrackBar1.MoveNextCtrlByEnterKey = true;
@@ -606,7 +606,7 @@ protected override void Dispose(bool disposing)
             // 
             // field_NumericUpDown2
             // 
-            this.field_NumericUpDown2.Field = Ralvirix.TorviNex.TabPage.eField.A0031_0_08_ForIUA;
+            this.field_NumericUpDown2.Field = Ralvirix.TorviNex.eField.A0031_0_08_ForIUA;
             this.field_NumericUpDown2.Location = new System.Drawing.Point(226, 23);
             this.field_NumericUpDown2.MoveNextCtrlByEnterKey = true;
             this.field_NumericUpDown2.Name = "field_NumericUpDown2";
@@ -617,7 +617,7 @@ protected override void Dispose(bool disposing)
             // field_LabelName3
             // 
             this.field_LabelName3.AutoSize = true;
-            this.field_LabelName3.Field = Ralvirix.TorviNex.TabPage.eField.A0031_0_08_ForIUA;
+            this.field_LabelName3.Field = Ralvirix.TorviNex.eField.A0031_0_08_ForIUA;
             this.field_LabelName3.Location = new System.Drawing.Point(6, 25);
             this.field_LabelName3.Name = "field_LabelName3";
             this.field_LabelName3.Size = new System.Drawing.Size(93, 12);
@@ -627,7 +627,7 @@ protected override void Dispose(bool disposing)
             // field_TrackBar4
             // 
             this.field_TrackBar4.AutoSize = false;
-            this.field_TrackBar4.Field = Ralvirix.TorviNex.TabPage.eField.A0031_0_08_ForIUA;
+            this.field_TrackBar4.Field = Ralvirix.TorviNex.eField.A0031_0_08_ForIUA;
             this.field_TrackBar4.Location = new System.Drawing.Point(290, 23);
             this.field_TrackBar4.Maximum = 1;
             this.field_TrackBar4.MoveNextCtrlByEnterKey = true;
@@ -650,7 +650,7 @@ protected override void Dispose(bool disposing)
             // field_LabelName5
             // 
             this.field_LabelName5.AutoSize = true;
-            this.field_LabelName5.Field = Ralvirix.TorviNex.TabPage.eField.A0029_0_04_ForCMx2M;
+            this.field_LabelName5.Field = Ralvirix.TorviNex.eField.A0029_0_04_ForCMx2M;
             this.field_LabelName5.Location = new System.Drawing.Point(6, 21);
             this.field_LabelName5.Name = "field_LabelName5";
             this.field_LabelName5.Size = new System.Drawing.Size(158, 12);
@@ -661,7 +661,7 @@ protected override void Dispose(bool disposing)
             // 
             this.field_ComboBox4.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.field_ComboBox4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.field_ComboBox4.Field = Ralvirix.TorviNex.TabPage.eField.A0029_0_04_ForCMx2M;
+            this.field_ComboBox4.Field = Ralvirix.TorviNex.eField.A0029_0_04_ForCMx2M;
             this.field_ComboBox4.FormattingEnabled = true;
             this.field_ComboBox4.Location = new System.Drawing.Point(226, 18);
             this.field_ComboBox4.Maximum = 0;

@@ -1,0 +1,17 @@
+// SKELETON: signatures only, filled in by issue 3.
+using System;
+using System.Windows.Forms;
+
+namespace Ralvirix.TorviNex
+{
+    public class Field_ComboBox : ComboBox, IFieldCtrl, IUpdateSetting, IDisplay
+    {
+        public eField Field { get; set; }
+        public CFieldInfo FieldInfo { get { return CFieldInfoList.GetFieldInfoByField(Field); } }
+        public int Maximum { get; set; }
+        public int Minimum { get; set; }
+        public int Value { get; set; }
+        public event EventHandler<UpdateSettingEventArgs> UpdateSetting;
+        public void UpdateDisplay(ISetting setting) { }
+    }
+}

@@ -1,0 +1,7 @@
+// SKELETON: filled in by issue 4.
+namespace Ralvirix.TorviNex.TabPage
+{
+    public class TabPage_CDS_CL500_0000 : TabPage_Base
+    {
+    }
+}

@@ -1,0 +1,10 @@
+// SKELETON: filled in by issue 9.
+using System.Windows.Forms;
+
+namespace Ralvirix.TorviNex
+{
+    public class frmAdvancedOperation : Form
+    {
+        public string Password { get; set; }
+    }
+}

@@ -1,0 +1,3 @@
+#!/usr/bin/env bash
+# Builds what stubs/ needs (nothing yet).
+true
