@@ -23,8 +23,8 @@ namespace Ralvirix.TorviNex
             foreach (string d in System.IO.Directory.GetDirectories(dir))
             {
 
-                sa = d.Split('\\');
-                // The last path segment is taken as the culture name, e.g. "...\\ja" gives "ja".
+                sa = d.Split('\\', '/');
+                // The last path segment, after '\\' or '/', is the culture name: ".../ja" gives "ja".
                 cultureName = sa[sa.GetLength(0)-1];
 
                 // Only folders holding the satellite assembly count as languages.
