@@ -427,7 +427,7 @@ namespace Ralvirix.TorviNex
         #region File
         private void quitToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Application.Exit();
+            Close();
         }
         #endregion
         #region Comm
