@@ -60,6 +60,7 @@ namespace Ralvirix.TorviNex
             this.AcceptButton = this.btnOK;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoSize = true;
             this.CancelButton = this.btnOK;
             this.ClientSize = new System.Drawing.Size(300, 125);
             this.Controls.Add(this.lblProductName);
