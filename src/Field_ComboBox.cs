@@ -20,6 +20,11 @@ namespace Ralvirix.TorviNex
         private int m_Minimum;
         private int m_Maximum;
 
+        public Field_ComboBox()
+        {
+            SelectedIndexChanged += new EventHandler(Field_ComboBox_SelectedIndexChanged);
+        }
+
         public eField Field
         {
             get { return m_Field; }
@@ -104,9 +109,8 @@ namespace Ralvirix.TorviNex
 
         public event EventHandler<UpdateSettingEventArgs> UpdateSetting;
 
-        protected override void OnSelectedIndexChanged(EventArgs e)
+        private void Field_ComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            base.OnSelectedIndexChanged(e);
             // Skips selections made by UpdateDisplay, so only user changes raise UpdateSetting.
             if (!m_NowDrawing && UpdateSetting != null)
             {

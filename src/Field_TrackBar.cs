@@ -18,6 +18,12 @@ namespace Ralvirix.TorviNex
         protected eField m_Field = eField.A0034_0_01;
         private bool m_bMoveNextCtrlByEnterKey = true;
 
+        public Field_TrackBar()
+        {
+            ValueChanged += new EventHandler(Field_TrackBar_ValueChanged);
+            KeyDown += new KeyEventHandler(Field_TrackBar_KeyDown);
+        }
+
         public eField Field
         {
             get { return m_Field; }
@@ -82,9 +88,8 @@ namespace Ralvirix.TorviNex
 
         public event EventHandler<UpdateSettingEventArgs> UpdateSetting;
 
-        protected override void OnValueChanged(EventArgs e)
+        private void Field_TrackBar_ValueChanged(object sender, EventArgs e)
         {
-            base.OnValueChanged(e);
             // Skips updates written by UpdateDisplay, so only user changes raise UpdateSetting.
             if (!m_NowDrawing && UpdateSetting != null)
             {
@@ -98,14 +103,13 @@ namespace Ralvirix.TorviNex
         /// Enter moves the focus to the next control (Shift+Enter to the previous one) as on
         /// Field_NumericUpDown; Ctrl+Enter is left to normal handling.
         /// </summary>
-        protected override void OnKeyDown(KeyEventArgs e)
+        private void Field_TrackBar_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return && m_bMoveNextCtrlByEnterKey && !e.Control)
             {
                 Parent.SelectNextControl(this, !e.Shift, true, true, true);
                 e.Handled = true;
             }
-            base.OnKeyDown(e);
         }
     }
 }
