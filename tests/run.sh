@@ -8,7 +8,7 @@ runner=$(ls "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.
 export MONO_IOMAP=all
 out=$(mktemp)
 set +e
-xvfb-run -a mono "$runner" tests/bin/Debug/net48/TorviNex.Tests.dll -noshadow -parallel none "$@" | tee "$out"
+xvfb-run -a env LD_PRELOAD="$PWD/stubs/build/ptyshim.so" mono "$runner" tests/bin/Debug/net48/TorviNex.Tests.dll -noshadow -parallel none "$@" | tee "$out"
 rc=${PIPESTATUS[0]}
 set -e
 # The plain closing line: N passed, N failed.

@@ -1,0 +1,114 @@
+using System;
+using System.Windows.Forms;
+using Ralvirix.CommLib;
+using Ralvirix.Common;
+using Xunit;
+
+namespace Ralvirix.TorviNex.Tests
+{
+    public class CommTests
+    {
+        [Fact]
+        public void TransfersGoInBlocksAndEachEEPROMBlockIsUnlocked()
+        {
+            using (CameraStandIn camera = new CameraStandIn(eCameraType.STC_CL33, eCustomerCode.OM, 0x3100))
+            using (CStCommCL comm = new CStCommCL())
+            {
+                byte[] data = new byte[256];
+                new Random(1).NextBytes(data);
+                Assert.Equal(0u, comm.ProcBeforeTransfer());
+                // 40 bytes: three blocks, the stand-in refuses any EEPROM block not right after an unlock.
+                Assert.Equal(0u, comm.WriteToDevice(eDeviceCode.EEPROM, 0x20, 0x47, data, 5));
+                Assert.Equal(new ArraySegment<byte>(data, 5, 40), new ArraySegment<byte>(camera.Memory(eDeviceCode.EEPROM), 0x20, 40));
+                // 200 bytes: four blocks, landing at the offset.
+                Assert.Equal(0u, comm.ReadFromDevice(eDeviceCode.EEPROM, 0x00, 0xC7, data, 10, false));
+                Assert.Equal(new ArraySegment<byte>(camera.Memory(eDeviceCode.EEPROM), 0, 200), new ArraySegment<byte>(data, 10, 200));
+                Assert.Equal(new byte[] { (byte)eCameraType.STC_CL33, 0, 0x31, 0x00 }, new ArraySegment<byte>(data, 10, 4));
+                Assert.Equal(0u, comm.ProcAfterTransfer());
+                Assert.False(comm.IsOpen());
+            }
+        }
+
+        [Fact]
+        public void FailuresComeBackAsTheirCodes()
+        {
+            using (CameraStandIn camera = new CameraStandIn(eCameraType.STC_CL33))
+            using (CStCommBase comm = new CStCommCL())
+            {
+                byte[] data = { 0x55, 0x55 };
+                Assert.Equal((uint)eCommCode.NotOpen, comm.ReadFromDevice(0, 0, 1, data, 0, true));
+                Assert.Equal(0u, comm.Open());
+                Assert.Equal((uint)eCommCode.InvalidParameter, comm.ReadFromDevice(0, 1, 0, data, 0, true));
+                Assert.Equal((uint)eCommCode.InvalidParameter, comm.ReadFromDevice(0, 0, 1, data, 1, true));
+                // An EEPROM write without the unlock is refused, and the error is shown.
+                uint rt = 0;
+                Assert.Equal("Error Message", WhenDialog(() => rt = comm.WriteToDevice(1, 0, 1, data, 0)));
+                Assert.Equal((uint)eCommCode.Refused, rt);
+                Assert.Equal(0, camera.Memory(eDeviceCode.EEPROM)[1]);
+            }
+        }
+
+        [Fact]
+        public void WithNoAnswerAutoAdjustTriesEveryRateThenTimesOut()
+        {
+            using (CameraStandIn camera = new CameraStandIn(eCameraType.STC_CL33))
+            {
+                new CInitFile().SetInt("Comm", "Timeout", 100);
+                camera.PowerOff();
+                using (CStCommCL comm = new CStCommCL())
+                {
+                    uint rt = 0;
+                    Assert.Equal("Error Message", WhenDialog(() => rt = comm.ProcBeforeTransfer()));
+                    Assert.Equal((uint)eCommCode.Timeout, rt);
+                    Assert.False(comm.IsOpen());
+                    Assert.Equal(9600u, comm.BaudRate);
+                }
+            }
+        }
+
+        [Fact]
+        public void PortSettingChangesTheCaptionAndSurvivesARestart()
+        {
+            using (CStCommCL comm = new CStCommCL())
+            {
+                string caption = null;
+                comm.CommSettingChanged += (s, e) => caption = comm.ToString();
+                WhenDialog(() => comm.ShowDialog(), f =>
+                {
+                    ((frmRS232CSetting)f).PortName = "/dev/ttyS5";
+                    ((frmRS232CSetting)f).BaudRate = 38400;
+                    f.DialogResult = DialogResult.OK;
+                });
+                Assert.Equal("/dev/ttyS5 38400bps", caption);
+            }
+            using (CStCommCL comm = new CStCommCL())
+            {
+                Assert.Equal("/dev/ttyS5 38400bps", comm.ToString());
+            }
+        }
+
+        /// <summary>Runs action; closes the modal dialog it opens and returns its caption.</summary>
+        internal static string WhenDialog(Action action, Action<Form> onDialog = null)
+        {
+            string caption = null;
+            using (Timer timer = new Timer())
+            {
+                timer.Interval = 20;
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms)
+                    {
+                        if (!f.Modal) continue;
+                        timer.Stop();
+                        caption = f.Text;
+                        (onDialog ?? (d => d.Close()))(f);
+                        return;
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return caption;
+        }
+    }
+}
