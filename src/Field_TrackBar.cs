@@ -53,7 +53,6 @@ namespace Ralvirix.TorviNex
                 int minimum = fieldInfo.Minimum;
                 int maximum = fieldInfo.Maximum;
                 setting.Register.CheckLimitByCameraType(m_Field, ref minimum, ref maximum);
-                m_NowDrawing = true;
                 SetRange(minimum, maximum);
                 m_FirstTimeDisplay = false;
             }

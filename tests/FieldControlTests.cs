@@ -2,8 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Ralvirix.CommLib;
+using Ralvirix.CommonCtrl;
 using Ralvirix.TorviNex.TabPage;
 using Xunit;
 
@@ -144,6 +146,39 @@ namespace Ralvirix.TorviNex.Tests
             Set(setting.EEPROM, eField.A0013_0_04, -1);
             combo.UpdateDisplay(setting);
             Assert.Equal(Color.White, combo.BackColor);
+        }
+    
+        [Fact]
+        public void ListCellIsEditedInPlaceAndEscapeDropsTheEdit()
+        {
+            using (Form form = new Form())
+            {
+                TabContent_FPGA page = new TabContent_FPGA();
+                form.Controls.Add(page);
+                form.Show();
+                UiDriver.Field<Button>(page, "btnAddData").PerformClick();
+                EditListView list = UiDriver.Field<EditListView>(page, "listViewData");
+                NumericUpDown editor = UiDriver.Field<NumericUpDown>(page, "numericUpDownData");
+                ListViewItem item = list.Items[0];
+                Rectangle cell = item.SubItems[5].Bounds;
+                MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + 3, cell.Y + 3, 0);
+                Action<Control, string, EventArgs> raise = (c, name, e) => typeof(Control)
+                    .GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { e });
+
+                raise(list, "OnMouseClick", click);
+                Assert.True(editor.Visible);
+                editor.Text = "1F";
+                list.Focus();
+                // The page keeps the decimal column in step with the edited hex one.
+                Assert.Equal(new[] { "1F", "31" }, new[] { item.SubItems[5].Text, item.SubItems[6].Text });
+                Assert.False(editor.Visible);
+
+                raise(list, "OnMouseClick", click);
+                editor.Text = "2";
+                raise(editor, "OnKeyDown", new KeyEventArgs(Keys.Escape));
+                Assert.Equal("1F", item.SubItems[5].Text);
+                Assert.False(editor.Visible);
+            }
         }
     }
 }
