@@ -2,13 +2,16 @@ namespace Ralvirix.CommLib
 {
   using System;
   using System.IO.Ports;
+  using System.Runtime.InteropServices;
   using System.Windows.Forms;
   using Ralvirix.Common;
 
   /// <summary>
   /// The link to the camera. A request is 'R' or 'W', the device code, the start and end address
   /// and, for 'W', the bytes from start to end. The camera answers ACK (0x06), followed for 'R' by
-  /// the bytes from start to end, or NAK (0x15) when it refuses.
+  /// the bytes from start to end, or NAK (0x15) when it refuses. In CLAPI mode the same bytes go
+  /// through the Camera Link serial library named by CLAPIName (a failed call there counts as a
+  /// timeout).
   /// </summary>
   public class CStCommBase : IDisposable
   {
@@ -26,6 +29,25 @@ namespace Ralvirix.CommLib
     protected bool m_IsCLAPIMode = false;
     /// <summary>How long to wait for an answer, in ms</summary>
     protected int m_Timeout = 1000;
+    #endregion
+
+    #region CLAPI
+    [DllImport("libdl.so.2")]
+    private static extern IntPtr dlopen(string fileName, int flags);
+    [DllImport("libdl.so.2")]
+    private static extern IntPtr dlsym(IntPtr handle, string name);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate int clSerialInit(uint serialIndex, out IntPtr serialRef);
+    /// <summary>clSerialRead and clSerialWrite</summary>
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate int clSerialIO(IntPtr serialRef, byte[] buffer, ref uint bufferSize, uint serialTimeout);
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    private delegate void clSerialClose(IntPtr serialRef);
+    /// <summary>The library's reference of the open port; zero when none is open</summary>
+    private IntPtr m_SerialRef = IntPtr.Zero;
+    private clSerialIO m_clSerialRead;
+    private clSerialIO m_clSerialWrite;
+    private clSerialClose m_clSerialClose;
     #endregion
 
     /// <summary>Raised when a setting changes, after it is written to the INI file.</summary>
@@ -125,12 +147,13 @@ namespace Ralvirix.CommLib
 
     public bool IsOpen()
     {
-      return this.m_Port.IsOpen;
+      return this.m_Port.IsOpen || this.m_SerialRef != IntPtr.Zero;
     }
     public UInt32 Open()
     {
       try
       {
+        if (this.m_IsCLAPIMode) return this.mOpenCLAPI();
         this.m_Port.PortName = this.m_PortName;
         this.m_Port.ReadTimeout = this.m_Timeout;
         this.m_Port.Open();
@@ -141,8 +164,26 @@ namespace Ralvirix.CommLib
       }
       return (UInt32)eCommCode.NoError;
     }
+    /// <summary>Loads the library named by CLAPIName and opens its port CLAPIPortNo</summary>
+    private UInt32 mOpenCLAPI()
+    {
+      IntPtr lib = dlopen(this.m_CLAPIName, 2); // RTLD_NOW
+      IntPtr serialRef;
+      if (lib == IntPtr.Zero) return (UInt32)eCommCode.OpenError;
+      this.m_clSerialRead = Marshal.GetDelegateForFunctionPointer<clSerialIO>(dlsym(lib, "clSerialRead"));
+      this.m_clSerialWrite = Marshal.GetDelegateForFunctionPointer<clSerialIO>(dlsym(lib, "clSerialWrite"));
+      this.m_clSerialClose = Marshal.GetDelegateForFunctionPointer<clSerialClose>(dlsym(lib, "clSerialClose"));
+      if (Marshal.GetDelegateForFunctionPointer<clSerialInit>(dlsym(lib, "clSerialInit"))((uint)this.m_CLAPIPortNo, out serialRef) != 0)
+      {
+        return (UInt32)eCommCode.OpenError;
+      }
+      this.m_SerialRef = serialRef;
+      return (UInt32)eCommCode.NoError;
+    }
     public void Close()
     {
+      if (this.m_SerialRef != IntPtr.Zero) this.m_clSerialClose(this.m_SerialRef);
+      this.m_SerialRef = IntPtr.Zero;
       this.m_Port.Close();
     }
     public void Dispose()
@@ -197,6 +238,11 @@ namespace Ralvirix.CommLib
     /// <summary>Sends bytes, dropping whatever came in unasked before</summary>
     private UInt32 mSend(byte[] data)
     {
+      uint size = (uint)data.Length;
+      if (this.m_SerialRef != IntPtr.Zero)
+      {
+        return this.m_clSerialWrite(this.m_SerialRef, data, ref size, (uint)this.m_Timeout) == 0 ? (UInt32)eCommCode.NoError : (UInt32)eCommCode.Timeout;
+      }
       this.m_Port.DiscardInBuffer();
       this.m_Port.Write(data, 0, data.Length);
       return (UInt32)eCommCode.NoError;
@@ -204,6 +250,14 @@ namespace Ralvirix.CommLib
     /// <summary>Takes length bytes into buf from offset, each within the timeout</summary>
     private UInt32 mReceive(byte[] buf, int offset, int length)
     {
+      if (this.m_SerialRef != IntPtr.Zero)
+      {
+        byte[] part = new byte[length];
+        uint size = (uint)length;
+        if (this.m_clSerialRead(this.m_SerialRef, part, ref size, (uint)this.m_Timeout) != 0) return (UInt32)eCommCode.Timeout;
+        Array.Copy(part, 0, buf, offset, length);
+        return (UInt32)eCommCode.NoError;
+      }
       try
       {
         while (0 < length)
