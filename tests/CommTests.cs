@@ -42,7 +42,7 @@ namespace Ralvirix.TorviNex.Tests
                 Assert.Equal((uint)eCommCode.InvalidParameter, comm.ReadFromDevice(0, 0, 1, data, 1, true));
                 // An EEPROM write without the unlock is refused, and the error is shown.
                 uint rt = 0;
-                Assert.Equal("Error Message", WhenDialog(() => rt = comm.WriteToDevice(1, 0, 1, data, 0)));
+                Assert.Equal("Error Message", Caption(() => rt = comm.WriteToDevice(1, 0, 1, data, 0)));
                 Assert.Equal((uint)eCommCode.Refused, rt);
                 Assert.Equal(0, camera.Memory(eDeviceCode.EEPROM)[1]);
             }
@@ -58,7 +58,7 @@ namespace Ralvirix.TorviNex.Tests
                 using (CStCommCL comm = new CStCommCL())
                 {
                     uint rt = 0;
-                    Assert.Equal("Error Message", WhenDialog(() => rt = comm.ProcBeforeTransfer()));
+                    Assert.Equal("Error Message", Caption(() => rt = comm.ProcBeforeTransfer()));
                     Assert.Equal((uint)eCommCode.Timeout, rt);
                     Assert.False(comm.IsOpen());
                     Assert.Equal(9600u, comm.BaudRate);
@@ -69,45 +69,31 @@ namespace Ralvirix.TorviNex.Tests
         [Fact]
         public void PortSettingChangesTheCaptionAndSurvivesARestart()
         {
-            using (CStCommCL comm = new CStCommCL())
+            using (CameraStandIn camera = new CameraStandIn(eCameraType.STC_CL33))
             {
-                string caption = null;
-                comm.CommSettingChanged += (s, e) => caption = comm.ToString();
-                WhenDialog(() => comm.ShowDialog(), f =>
+                using (frmMain main = UiDriver.OpenMain())
                 {
-                    ((frmRS232CSetting)f).PortName = "/dev/ttyS5";
-                    ((frmRS232CSetting)f).BaudRate = 38400;
-                    f.DialogResult = DialogResult.OK;
-                });
-                Assert.Equal("/dev/ttyS5 38400bps", caption);
-            }
-            using (CStCommCL comm = new CStCommCL())
-            {
-                Assert.Equal("/dev/ttyS5 38400bps", comm.ToString());
+                    UiDriver.WhenDialog(() => UiDriver.Click(main, "commPortSettingToolStripMenuItem"), f =>
+                    {
+                        ((frmRS232CSetting)f).PortName = "/dev/ttyS5";
+                        ((frmRS232CSetting)f).BaudRate = 38400;
+                        f.DialogResult = DialogResult.OK;
+                    });
+                    Assert.EndsWith("[/dev/ttyS5 38400bps]", main.Text);
+                    main.Close();
+                }
+                using (frmMain main = UiDriver.OpenMain())
+                {
+                    Assert.EndsWith("[/dev/ttyS5 38400bps]", main.Text);
+                }
             }
         }
 
-        /// <summary>Runs action; closes the modal dialog it opens and returns its caption.</summary>
-        internal static string WhenDialog(Action action, Action<Form> onDialog = null)
+        /// <summary>Runs action and returns the caption of the dialog it opens, closing it.</summary>
+        private static string Caption(Action action)
         {
             string caption = null;
-            using (Timer timer = new Timer())
-            {
-                timer.Interval = 20;
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms)
-                    {
-                        if (!f.Modal) continue;
-                        timer.Stop();
-                        caption = f.Text;
-                        (onDialog ?? (d => d.Close()))(f);
-                        return;
-                    }
-                };
-                timer.Start();
-                action();
-            }
+            UiDriver.WhenDialog(action, f => caption = f.Text);
             return caption;
         }
     }
