@@ -82,9 +82,14 @@ namespace Ralvirix.TorviNex.Tests
                     foreach (Control ctrl in All(tabs))
                     {
                         int[] shown = Shown(ctrl);
-                        CFieldInfo info = null == shown ? null : ((IFieldCtrl)ctrl).FieldInfo;
-                        int value = null == info ? 0 : main.Register.GetFieldValue(info);
-                        if (null != info && shown[1] <= value && value <= shown[2])
+                        if (null == shown)
+                        {
+                            continue;
+                        }
+                        CFieldInfo info = ((IFieldCtrl)ctrl).FieldInfo;
+                        int value = main.Register.GetFieldValue(info);
+                        // A value outside the control's range leaves it as it was.
+                        if (shown[1] <= value && value <= shown[2])
                         {
                             Assert.Equal(value, shown[0]);
                             Assert.Equal(value != main.EEPROM.GetFieldValue(info), Color.Pink == ctrl.BackColor);
@@ -203,7 +208,8 @@ namespace Ralvirix.TorviNex.Tests
                     about = new[] { "lblProductName", "lblVersion", "linkURL" }.Select(n => UiDriver.Field<Control>(f, n).Text).ToArray();
                     UiDriver.Click(f, "btnOK");
                 });
-                Assert.Equal(new[] { "TorviNex", "Version " + typeof(frmMain).Assembly.GetCustomAttribute<AssemblyInformationalVersionAttribute>().InformationalVersion + " ", "https://www.ralvirix.example/" }, about);
+                string version = typeof(frmMain).Assembly.GetCustomAttribute<AssemblyInformationalVersionAttribute>().InformationalVersion;
+                Assert.Equal(new[] { "TorviNex", "Version " + version + " ", "https://www.ralvirix.example/" }, about);
 
                 ToolStripMenuItem guide = UiDriver.Field<ToolStripMenuItem>(main, "helpHelpToolStripMenuItem");
                 PressAlt(main);
