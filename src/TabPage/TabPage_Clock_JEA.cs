@@ -1,7 +1,14 @@
-// SKELETON: filled in by issue 4.
 namespace Ralvirix.TorviNex.TabPage
 {
-    public class TabPage_Clock_JEA : TabPage_Base
+    public partial class TabPage_Clock_JEA : TabPage_Base
     {
+        /// <summary>
+        /// The upper half of the CM cameras' clock-mode register 29H; the lower half (TAP count and
+        /// frame rate) is on the Standard page.
+        /// </summary>
+        public TabPage_Clock_JEA()
+        {
+            InitializeComponent();
+        }
     }
 }
