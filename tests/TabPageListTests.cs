@@ -156,9 +156,54 @@ namespace Ralvirix.TorviNex.Tests
             }
         }
 
+        [Fact]
+        public void PartialLinesAreLimitedByTheModel()
+        {
+            using (Form form = new Form())
+            using (TabPage_Partial_JEA page = new TabPage_Partial_JEA())
+            {
+                form.Controls.Add(page);
+                form.Show();
+                Display(form.Controls, new Setting(Camera(eCameraType.STC_CMB4MCL, R, 0x3000), eUserRight.Standard));
+                // Start and end rows alternate; a 4M camera has 2048 lines, a start line is 0-based.
+                Field_NumericUpDown[] boxes = All<Field_NumericUpDown>(page).ToArray();
+                Assert.Equal(14, boxes.Length);
+                Assert.All(boxes, b => Assert.Equal(Array.IndexOf(boxes, b) % 2 == 0 ? 2047 : 2048, b.Maximum));
+            }
+        }
+
+        [Fact]
+        public void ByteCellEditGoesToItsMemoryAndTheFieldListShowsIt()
+        {
+            using (CameraStandIn camera = new CameraStandIn(eCameraType.STC_CMB2MCL))
+            using (frmMain main = UiDriver.OpenMain(eUserRight.FactoryUser))
+            {
+                UiDriver.Click(main, "btnReadAll");
+                TabControl tabs = UiDriver.Field<TabControl>(main, "tabControl");
+                TabPage_ByteList bytes = All<TabPage_ByteList>(tabs).Single();
+                tabs.SelectedTab = (System.Windows.Forms.TabPage)bytes.Parent;
+                Byte_NumericUpDown[] cells = All<Byte_NumericUpDown>(bytes).ToArray();
+                Assert.Equal(768, cells.Select(c => (c.DeviceCode, c.Address)).Distinct().Count());
+                Byte_NumericUpDown backup = cells.Single(c => c.DeviceCode == eDeviceCode.BackUpEEPROM && c.Address == 0x40);
+                Assert.True(backup.Parent.Visible);
+
+                backup.Value = 0x5A;
+                cells.Single(c => c.DeviceCode == eDeviceCode.Register && c.Address == 0x16).Value = 7;
+                Assert.Equal(new byte[] { 0, 0, 0x5A, 7 }, new[] { camera.Memory(eDeviceCode.Register)[0x40],
+                    camera.Memory(eDeviceCode.EEPROM)[0x40], camera.Memory(eDeviceCode.BackUpEEPROM)[0x40],
+                    camera.Memory(eDeviceCode.Register)[0x16] });
+                // A0015_0_16_ForCM: 15H holds the high byte; the EEPROM still holds 0.
+                ListView list = All<ListView>(All<TabPage_FieldList>(tabs).Single()).Single();
+                Assert.Equal(main.EnabledField.Select(f => f.ToString()), list.Items.Cast<ListViewItem>().Select(i => i.Text));
+                Assert.Equal(new[] { "A0015_0_16_ForCM", "15H", "15-0", "7", "0" }, list.Items.Cast<ListViewItem>()
+                    .Single(i => i.Text == "A0015_0_16_ForCM").SubItems.Cast<ListViewItem.ListViewSubItem>().Select(i => i.Text));
+            }
+        }
+
         /// <summary>
         /// Shows the page, displays the camera on it and checks that every field control is bound to
-        /// a row of the field table; the field list holds a row per enabled field and no control.
+        /// a row of the field table. The byte list shows the backup block where the camera has one;
+        /// the field list holds a row per enabled field and no field control.
         /// </summary>
         private static void Open(TabPage_Base page, Setting setting)
         {
@@ -170,6 +215,10 @@ namespace Ralvirix.TorviNex.Tests
                 foreach (IFieldCtrl ctrl in All<IFieldCtrl>(page))
                 {
                     Assert.Equal(ctrl.Field, ctrl.FieldInfo.Field);
+                }
+                if (page is TabPage_ByteList)
+                {
+                    Assert.Equal(CCameraInfo.HasBackupEEPROM(setting.Register), All<Byte_NumericUpDown>(page).Last().Parent.Visible);
                 }
                 if (page is TabPage_FieldList)
                 {
