@@ -79,7 +79,7 @@ namespace Ralvirix.TorviNex.Tests
 
         private static readonly eUserRight[] Rights = (eUserRight[])Enum.GetValues(typeof(eUserRight));
 
-        internal static CCamera Camera(eCameraType model, eCustomerCode customer, int firmware)
+        private static CCamera Camera(eCameraType model, eCustomerCode customer, int firmware)
         {
             CCamera camera = new CCamera(256, eDeviceCode.Register);
             camera.SetFieldValue(CFieldInfoList.GetFieldInfoByField(eField.A0000_0_08), (int)model);
@@ -90,7 +90,7 @@ namespace Ralvirix.TorviNex.Tests
         }
 
         /// <summary>Calls UpdateDisplay as frmMain does: on each IDisplay, else into its children.</summary>
-        internal static void Display(Control.ControlCollection top, ISetting setting)
+        private static void Display(Control.ControlCollection top, ISetting setting)
         {
             foreach (Control child in top)
             {
@@ -106,7 +106,7 @@ namespace Ralvirix.TorviNex.Tests
             }
         }
 
-        internal static IEnumerable<T> All<T>(Control top)
+        private static IEnumerable<T> All<T>(Control top)
         {
             foreach (Control child in top.Controls)
             {
