@@ -79,6 +79,27 @@ namespace Ralvirix.TorviNex.Tests
         }
 
         [Fact]
+        public void FlushWritesOnlyTheBytesThatChanged()
+        {
+            using (CameraStandIn standIn = new CameraStandIn(eCameraType.STC_CL33))
+            using (CStCommCL comm = new CStCommCL())
+            {
+                CCamera register = new CCamera(256, eDeviceCode.Register);
+                Assert.Equal(0u, register.ReadAll(comm));
+                // Another image writes 0x40 behind this one's back; this one's stale 0x40 must
+                // not go out with its own change.
+                CCamera other = new CCamera(register);
+                other.SetByteValue(0x40, 0xAA);
+                Assert.Equal(0u, other.Flush(comm));
+                register.SetByteValue(0x41, 0x55);
+                Assert.Equal(0u, register.Flush(comm));
+                byte[] held = standIn.Memory(eDeviceCode.Register);
+                Assert.Equal(0xAA, held[0x40]);
+                Assert.Equal(0x55, held[0x41]);
+            }
+        }
+
+        [Fact]
         public void ModelAndFirmwareComeFromTheRegister()
         {
             CCamera camera = new CCamera(256, eDeviceCode.Register);
