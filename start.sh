@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
 # Starts the camera stand-in on one end of a pseudo-terminal pair (socat) and TorviNex on the
 # other, with TorviNex.ini's [Comm] PortName pointed at it; under xvfb-run when there is no DISPLAY.
+# In CLAPI mode (Comm > Port Setting) the library libclserial.so, port 0, reaches the same line.
 # Usage: ./start.sh [MODEL [CUSTOMER [FIRMWARE]]]   defaults 0x01 (STC_CL33, Camera Link), 0, 0x3000
 # The stand-in's memories stay in ${TMPDIR:-/tmp}/torvinex/state from one start to the next.
 set -eu
@@ -22,5 +23,6 @@ awk -v p="$dir/port" '/^\[/ { if (s && !d) { print "PortName=" p; d = 1 } s = ($
   s && /^PortName=/ { if (!d) print "PortName=" p; d = 1; next } { print }
   END { if (!d) { if (!s) print "[Comm]"; print "PortName=" p } }' $bin/TorviNex.ini > "$dir/ini"
 mv "$dir/ini" $bin/TorviNex.ini
-run="env MONO_IOMAP=all LD_PRELOAD=$PWD/stubs/build/ptyshim.so mono $bin/TorviNex.exe"
+export MONO_IOMAP=all LD_LIBRARY_PATH=$PWD/stubs/build CLSERIAL_PORT=$dir/port
+run="env LD_PRELOAD=$PWD/stubs/build/ptyshim.so mono $bin/TorviNex.exe"
 if [ -n "${DISPLAY:-}" ]; then $run; else xvfb-run -a $run; fi
