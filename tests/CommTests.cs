@@ -49,7 +49,7 @@ namespace Ralvirix.TorviNex.Tests
         }
 
         [Fact]
-        public void WithNoAnswerAutoAdjustTriesEveryRateThenTimesOut()
+        public void WithNoAnswerAutoAdjustGivesUpWithATimeout()
         {
             using (CameraStandIn camera = new CameraStandIn(eCameraType.STC_CL33))
             {
