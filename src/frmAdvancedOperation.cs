@@ -1,10 +1,19 @@
-// SKELETON: filled in by issue 9.
 using System.Windows.Forms;
 
 namespace Ralvirix.TorviNex
 {
-    public class frmAdvancedOperation : Form
+    /// <summary>Asks for the password that sets the user right.</summary>
+    public partial class frmAdvancedOperation : Form
     {
-        public string Password { get; set; }
+        public frmAdvancedOperation()
+        {
+            InitializeComponent();
+        }
+
+        public string Password
+        {
+            get { return txtPassword.Text; }
+            set { txtPassword.Text = value; }
+        }
     }
 }

@@ -920,6 +920,9 @@ namespace Ralvirix.TorviNex
         private ToolStripProgressBar progressBar;
         private ToolStripMenuItem modeToolStripMenuItem;
         private ToolStripMenuItem languageToolStripMenuItem;
+        private ToolStripMenuItem advancedOperationToolStripMenuItem;
+        private ToolStripMenuItem supportedFieldListToolStripMenuItem;
+        private ToolStripMenuItem supportedCameraInformationToolStripMenuItem;
         private TabControlWithMouseWheel tabControl;
 
         protected override void Dispose(bool disposing)
@@ -953,6 +956,9 @@ namespace Ralvirix.TorviNex
             this.commEEPROMBackupToolStripMenuItem = new ToolStripMenuItem();
             this.modeToolStripMenuItem = new ToolStripMenuItem();
             this.languageToolStripMenuItem = new ToolStripMenuItem();
+            this.advancedOperationToolStripMenuItem = new ToolStripMenuItem();
+            this.supportedFieldListToolStripMenuItem = new ToolStripMenuItem();
+            this.supportedCameraInformationToolStripMenuItem = new ToolStripMenuItem();
             this.helpToolStripMenuItem = new ToolStripMenuItem();
             this.helpHelpToolStripMenuItem = new ToolStripMenuItem();
             this.helpAboutToolStripMenuItem = new ToolStripMenuItem();
@@ -1089,7 +1095,10 @@ namespace Ralvirix.TorviNex
             // modeToolStripMenuItem
             // 
             this.modeToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] {
-                this.languageToolStripMenuItem});
+                this.languageToolStripMenuItem,
+                this.advancedOperationToolStripMenuItem,
+                this.supportedFieldListToolStripMenuItem,
+                this.supportedCameraInformationToolStripMenuItem});
             this.modeToolStripMenuItem.Name = "modeToolStripMenuItem";
             resources.ApplyResources(this.modeToolStripMenuItem, "modeToolStripMenuItem");
             // 
@@ -1097,6 +1106,24 @@ namespace Ralvirix.TorviNex
             // 
             this.languageToolStripMenuItem.Name = "languageToolStripMenuItem";
             resources.ApplyResources(this.languageToolStripMenuItem, "languageToolStripMenuItem");
+            // 
+            // advancedOperationToolStripMenuItem
+            // 
+            this.advancedOperationToolStripMenuItem.Name = "advancedOperationToolStripMenuItem";
+            resources.ApplyResources(this.advancedOperationToolStripMenuItem, "advancedOperationToolStripMenuItem");
+            this.advancedOperationToolStripMenuItem.Click += new EventHandler(this.advancedOperationToolStripMenuItem_Click);
+            // 
+            // supportedFieldListToolStripMenuItem
+            // 
+            this.supportedFieldListToolStripMenuItem.Name = "supportedFieldListToolStripMenuItem";
+            resources.ApplyResources(this.supportedFieldListToolStripMenuItem, "supportedFieldListToolStripMenuItem");
+            this.supportedFieldListToolStripMenuItem.Click += new EventHandler(this.supportedFieldListToolStripMenuItem_Click);
+            // 
+            // supportedCameraInformationToolStripMenuItem
+            // 
+            this.supportedCameraInformationToolStripMenuItem.Name = "supportedCameraInformationToolStripMenuItem";
+            resources.ApplyResources(this.supportedCameraInformationToolStripMenuItem, "supportedCameraInformationToolStripMenuItem");
+            this.supportedCameraInformationToolStripMenuItem.Click += new EventHandler(this.supportedCameraInformationToolStripMenuItem_Click);
             // 
             // helpToolStripMenuItem
             // 
