@@ -1052,7 +1052,7 @@ namespace Ralvirix.TorviNex
                     break;
 
                 case eCameraType.STC_C420:
-                    retTabPage.Add(new TabPage_Standard_C420_0000());
+                    retTabPage.Add(new StandardCcirTabPage());
 
                     if (2 <= (int)userRight)
                     {
@@ -1069,7 +1069,7 @@ namespace Ralvirix.TorviNex
                     retTabPage.Add(new TabPage_Standard_CL_3000());
                     if (2 <= (int)userRight)
                     {
-                        retTabPage.Add(new TabPage_Advanced_CL_0000());
+                        retTabPage.Add(new AdvancedTabPage());
                     }
                     if (255 <= (int)userRight)
                     {
@@ -1080,7 +1080,7 @@ namespace Ralvirix.TorviNex
                     retTabPage.Add(new StandardTabPage());
                     if (2 <= (int)userRight)
                     {
-                        retTabPage.Add(new TabPage_Advanced_CL_0000());
+                        retTabPage.Add(new AdvancedTabPage());
                     }
                     if (255 <= (int)userRight)
                     {
@@ -1124,7 +1124,7 @@ namespace Ralvirix.TorviNex
                         retTabPage.Add(new TabPage_Standard_CL33B_0000());
                         if (2 <= (int)userRight)
                         {
-                            retTabPage.Add(new TabPage_Advanced_CL_0000());
+                            retTabPage.Add(new AdvancedTabPage());
                             retTabPage.Add(new TabPage_Pin_CL_0000());
                         }
                     }
@@ -1142,7 +1142,7 @@ namespace Ralvirix.TorviNex
                             retTabPage.Add(new TabPage_Standard_CL_3000());
                             if (2 <= (int)userRight)
                             {
-                                retTabPage.Add(new TabPage_Advanced_CL_0000());
+                                retTabPage.Add(new AdvancedTabPage());
                                 retTabPage.Add(new TabPage_Pin_CL_3000());
                             }
                         }
@@ -1166,7 +1166,7 @@ namespace Ralvirix.TorviNex
                     retTabPage.Add(new TabPage_Standard_CL152_0000());
                     if (2 <= (int)userRight)
                     {
-                        retTabPage.Add(new TabPage_Advanced_CL_0000());
+                        retTabPage.Add(new AdvancedTabPage());
                         retTabPage.Add(new TabPage_Pin_CL_3000());
                     }
                     if (255 <= (int)userRight)
@@ -1203,7 +1203,7 @@ namespace Ralvirix.TorviNex
                             retTabPage.Add(new StandardCameraLinkTabPage());
                             if (2 <= (int)userRight)
                             {
-                                retTabPage.Add(new TabPage_Advanced_CL_0000());
+                                retTabPage.Add(new AdvancedTabPage());
                                 retTabPage.Add(new TabPage_Pin_CL_0000());
                             }
                         }
@@ -1212,7 +1212,7 @@ namespace Ralvirix.TorviNex
                             retTabPage.Add(new TabPage_Standard_CL_3000());
                             if (2 <= (int)userRight)
                             {
-                                retTabPage.Add(new TabPage_Advanced_CL_0000());
+                                retTabPage.Add(new AdvancedTabPage());
                                 retTabPage.Add(new TabPage_Pin_CL_3000());
                             }
                         }
@@ -1377,7 +1377,7 @@ namespace Ralvirix.TorviNex
                         retTabPage.Add(new StandardCameraLinkTabPage());
                         if (2 <= (int)userRight)
                         {
-                            retTabPage.Add(new TabPage_Advanced_CL_0000());
+                            retTabPage.Add(new AdvancedTabPage());
                             retTabPage.Add(new TabPage_Pin_CL_0000());
                         }
                     }
@@ -1386,7 +1386,7 @@ namespace Ralvirix.TorviNex
                         retTabPage.Add(new TabPage_Standard_CL_3000());
                         if (2 <= (int)userRight)
                         {
-                            retTabPage.Add(new TabPage_Advanced_CL_0000());
+                            retTabPage.Add(new AdvancedTabPage());
                             retTabPage.Add(new TabPage_Pin_CL_3000());
                         }
                     }

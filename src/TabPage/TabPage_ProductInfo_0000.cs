@@ -1,7 +1,14 @@
-// SKELETON: filled in by issue 4.
 namespace Ralvirix.TorviNex.TabPage
 {
-    public class TabPage_ProductInfo_0000 : TabPage_Base
+    public partial class TabPage_ProductInfo_0000 : TabPage_Base
     {
+        /// <summary>
+        /// The stored product identity: the rows of TabPage_ProductInfo_HCB that carry no model
+        /// suffix.
+        /// </summary>
+        public TabPage_ProductInfo_0000()
+        {
+            InitializeComponent();
+        }
     }
 }

@@ -1,7 +1,14 @@
-// SKELETON: filled in by issue 4.
 namespace Ralvirix.TorviNex.TabPage
 {
-    public class TabPage_ProductInfo_CL500_0000 : TabPage_Base
+    public partial class TabPage_ProductInfo_CL500_0000 : TabPage_Base
     {
+        /// <summary>
+        /// The product identity through the read-only ForR8 rows, and the ForR8 nibbles of
+        /// 82H-83H.
+        /// </summary>
+        public TabPage_ProductInfo_CL500_0000()
+        {
+            InitializeComponent();
+        }
     }
 }
