@@ -1255,7 +1255,7 @@ namespace Ralvirix.TorviNex
                     }
                     if (255 <= (int)userRight)
                     {
-                        retTabPage.Add(new TabPage_CDS_CL338_0000());
+                        retTabPage.Add(new TabPage_CDS_CL500_0000());
                         retTabPage.Add(new TabPage_ProductInfo_CL500_0000());
                     }
                     break;

@@ -1,7 +1,14 @@
-// SKELETON: filled in by issue 4.
 namespace Ralvirix.TorviNex.TabPage
 {
-    public class TabPage_CDS_CL500_0000 : TabPage_Base
+    public partial class TabPage_CDS_CL500_0000 : TabPage_Base
     {
+        /// <summary>
+        /// The development-level registers no other page shows (50H-5FH, 6EH, 73H, 84H-86H,
+        /// A0H-BFH, C0H-CFH, D0H-DFH, EEH-EFH), each labelled by its address.
+        /// </summary>
+        public TabPage_CDS_CL500_0000()
+        {
+            InitializeComponent();
+        }
     }
 }
