@@ -145,6 +145,7 @@ namespace Ralvirix.TorviNex.Tests
                     }
                     foreach (TabPage_Base page in pages)
                     {
+                        Assert.False(string.IsNullOrEmpty(page.TabName), page.GetType().Name + " has no tab caption");
                         // Each page type opens once, with the first camera showing it.
                         if (eUserRight.DevelopUser == right && opened.Add(page.GetType()))
                         {

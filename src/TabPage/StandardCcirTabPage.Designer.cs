@@ -637,6 +637,7 @@ namespace Ralvirix.TorviNex.TabPage
 			this.Controls.Add(this.groupBox6);
 			this.Name = "StandardCcirTabPage";
 			this.Size = new System.Drawing.Size(637, 654);
+			this.TabName = "Standard";
 			this.groupBox2.ResumeLayout(false);
 			this.groupBox2.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)(this.field_NumericUpDown1)).EndInit();
