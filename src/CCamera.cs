@@ -151,7 +151,14 @@ namespace Ralvirix.TorviNex
         /// <summary>Writes the whole memory to the camera.</summary>
         public uint SendAll(CStCommCL comm)
         {
-            return Send(comm, 0, m_Data.Length - 1);
+            uint rt = comm.ProcBeforeTransfer();
+            if (0 != rt)
+            {
+                return rt;
+            }
+            rt = Write(comm, 0, m_Data.Length - 1);
+            uint rtAfter = comm.ProcAfterTransfer();
+            return 0 != rt ? rt : rtAfter;
         }
 
         /// <summary>Writes each run of bytes that changed since the last read or write.</summary>
@@ -185,18 +192,6 @@ namespace Ralvirix.TorviNex
                     start++;
                 }
             }
-            uint rtAfter = comm.ProcAfterTransfer();
-            return 0 != rt ? rt : rtAfter;
-        }
-
-        private uint Send(CStCommCL comm, int start, int end)
-        {
-            uint rt = comm.ProcBeforeTransfer();
-            if (0 != rt)
-            {
-                return rt;
-            }
-            rt = Write(comm, start, end);
             uint rtAfter = comm.ProcAfterTransfer();
             return 0 != rt ? rt : rtAfter;
         }
