@@ -48,17 +48,18 @@ namespace Ralvirix.TorviNex
         public int GetFieldValue(CFieldInfo fieldInfo)
         {
             return GetFieldValue(fieldInfo.Address, fieldInfo.BitOffset, fieldInfo.BitLength
-                                 , fieldInfo.IsBigEndian, fieldInfo.NumericType);
+                                 , fieldInfo.IsLittleEndian, fieldInfo.NumericType);
         }
 
         /// <summary>
         /// Reads bitLength bits from bit bitOffset of the field's least significant byte. A field
-        /// over several bytes has its most significant byte at the address when isBigEndian.
+        /// over several bytes has its least significant byte at the address when isLittleEndian,
+        /// else its most significant one.
         /// </summary>
-        public int GetFieldValue(int address, int bitOffset, int bitLength, bool isBigEndian, eNumericType numericType)
+        public int GetFieldValue(int address, int bitOffset, int bitLength, bool isLittleEndian, eNumericType numericType)
         {
             long mask = (1L << bitLength) - 1;
-            long raw = (ReadBytes(address, bitOffset + bitLength, isBigEndian) >> bitOffset) & mask;
+            long raw = (ReadBytes(address, bitOffset + bitLength, isLittleEndian) >> bitOffset) & mask;
             long signBit = 1L << (bitLength - 1);
             if (0 != (raw & signBit))
             {
@@ -85,12 +86,12 @@ namespace Ralvirix.TorviNex
                 raw = (1L << (bitLength - 1)) | -(long)value;
             }
             int bits = fieldInfo.BitOffset + bitLength;
-            long all = ReadBytes(fieldInfo.Address, bits, fieldInfo.IsBigEndian);
+            long all = ReadBytes(fieldInfo.Address, bits, fieldInfo.IsLittleEndian);
             all = (all & ~(mask << fieldInfo.BitOffset)) | ((raw & mask) << fieldInfo.BitOffset);
             int count = (bits + 7) / 8;
             for (int i = 0; i < count; i++)
             {
-                int shift = 8 * (fieldInfo.IsBigEndian ? count - 1 - i : i);
+                int shift = 8 * (fieldInfo.IsLittleEndian ? i : count - 1 - i);
                 m_Data[fieldInfo.Address + i] = (byte)(all >> shift);
             }
         }
@@ -105,13 +106,13 @@ namespace Ralvirix.TorviNex
             }
         }
 
-        private long ReadBytes(int address, int bits, bool isBigEndian)
+        private long ReadBytes(int address, int bits, bool isLittleEndian)
         {
             int count = (bits + 7) / 8;
             long all = 0;
             for (int i = 0; i < count; i++)
             {
-                int shift = 8 * (isBigEndian ? count - 1 - i : i);
+                int shift = 8 * (isLittleEndian ? i : count - 1 - i);
                 all |= (long)m_Data[address + i] << shift;
             }
             return all;

@@ -11,19 +11,20 @@ namespace Ralvirix.TorviNex
         private readonly int m_Address;
         private readonly int m_BitOffset;
         private readonly int m_BitLength;
-        private readonly bool m_IsBigEndian;
+        private readonly bool m_IsLittleEndian;
         private readonly eNumericType m_NumericType;
         private readonly int m_Minimum;
         private readonly int m_Maximum;
         private readonly eUserRight m_UserRight;
         private readonly eUpdateType m_UpdateType;
 
-        /// <param name="isBigEndian">
-        /// For a field over several bytes: true when the byte at the address holds the most
-        /// significant bits, false when it holds the least significant ones.
+        /// <param name="isLittleEndian">
+        /// For a field over several bytes: true when the byte at the address holds the least
+        /// significant bits and the bytes after it the more significant ones, false when the byte
+        /// at the address holds the most significant bits and the last byte the least significant.
         /// </param>
         public CFieldInfo(eField field, eTab tab, int address, int bitOffset, int bitLength
-                          , bool isBigEndian, eNumericType numericType, int minimum, int maximum
+                          , bool isLittleEndian, eNumericType numericType, int minimum, int maximum
                           , eUserRight userRight, eUpdateType updateType)
         {
             m_Field = field;
@@ -31,7 +32,7 @@ namespace Ralvirix.TorviNex
             m_Address = address;
             m_BitOffset = bitOffset;
             m_BitLength = bitLength;
-            m_IsBigEndian = isBigEndian;
+            m_IsLittleEndian = isLittleEndian;
             m_NumericType = numericType;
             m_Minimum = minimum;
             m_Maximum = maximum;
@@ -45,7 +46,7 @@ namespace Ralvirix.TorviNex
         /// <summary>The position of the field's lowest bit within its lowest byte.</summary>
         public int BitOffset { get { return m_BitOffset; } }
         public int BitLength { get { return m_BitLength; } }
-        public bool IsBigEndian { get { return m_IsBigEndian; } }
+        public bool IsLittleEndian { get { return m_IsLittleEndian; } }
         public eNumericType NumericType { get { return m_NumericType; } }
         public int Minimum { get { return m_Minimum; } }
         public int Maximum { get { return m_Maximum; } }

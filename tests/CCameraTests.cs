@@ -16,16 +16,20 @@ namespace Ralvirix.TorviNex.Tests
         public void FieldOverTwoBytesKeepsByteOrderAndNeighbouringBits()
         {
             CCamera camera = new CCamera(256, eDeviceCode.Register);
-            camera.SetByteValue(0x20, 0xF0);
-            // A0020_0_12: big-endian, the low nibble of 0x20 holds the top four bits.
+            camera.SetByteValue(0x21, 0xF0);
+            // A0020_0_12 [20H,21H.3-0]: 20H holds the low eight bits, 21H.3-0 the top four.
             camera.SetFieldValue(Info(eField.A0020_0_12), 0xABC);
-            Assert.Equal(0xFA, camera.GetByteValue(0x20));
-            Assert.Equal(0xBC, camera.GetByteValue(0x21));
+            Assert.Equal(0xBC, camera.GetByteValue(0x20));
+            Assert.Equal(0xFA, camera.GetByteValue(0x21));
             Assert.Equal(0xABC, camera.GetFieldValue(Info(eField.A0020_0_12)));
-            // A00F8_0_16: little-endian, the byte at the address is the low byte.
-            camera.SetFieldValue(Info(eField.A00F8_0_16), 0x1234);
-            Assert.Equal(0x34, camera.GetByteValue(0xF8));
-            Assert.Equal(0x12, camera.GetByteValue(0xF9));
+            // A0070_0_15 [70H.6-0,71H]: 70H.6-0 holds the top bits, 71H the low byte; 70H.7 is A0070_7_01.
+            camera.SetFieldValue(Info(eField.A0070_7_01), 1);
+            camera.SetFieldValue(Info(eField.A0070_0_15), 0x1234);
+            Assert.Equal(0x92, camera.GetByteValue(0x70));
+            Assert.Equal(0x34, camera.GetByteValue(0x71));
+            camera.SetFieldValue(Info(eField.A0070_7_01), 0);
+            Assert.Equal(0x12, camera.GetByteValue(0x70));
+            Assert.Equal(0x1234, camera.GetFieldValue(Info(eField.A0070_0_15)));
             // One bit cleared in a full byte leaves the other seven set.
             camera.SetByteValue(0x10, 0xFF);
             camera.SetFieldValue(Info(eField.A0010_3_01), 0);

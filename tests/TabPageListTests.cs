@@ -189,11 +189,11 @@ namespace Ralvirix.TorviNex.Tests
                 Assert.True(backup.Parent.Visible);
 
                 backup.Value = 0x5A;
-                cells.Single(c => c.DeviceCode == eDeviceCode.Register && c.Address == 0x16).Value = 7;
+                cells.Single(c => c.DeviceCode == eDeviceCode.Register && c.Address == 0x15).Value = 7;
                 Assert.Equal(new byte[] { 0, 0, 0x5A, 7 }, new[] { camera.Memory(eDeviceCode.Register)[0x40],
                     camera.Memory(eDeviceCode.EEPROM)[0x40], camera.Memory(eDeviceCode.BackUpEEPROM)[0x40],
-                    camera.Memory(eDeviceCode.Register)[0x16] });
-                // A0015_0_16_ForCM: 15H holds the high byte; the EEPROM still holds 0.
+                    camera.Memory(eDeviceCode.Register)[0x15] });
+                // A0015_0_16_ForCM: 15H holds the low byte; the EEPROM still holds 0.
                 ListView list = All<ListView>(All<TabPage_FieldList>(tabs).Single()).Single();
                 Assert.Equal(main.EnabledField.Select(f => f.ToString()), list.Items.Cast<ListViewItem>().Select(i => i.Text));
                 Assert.Equal(new[] { "A0015_0_16_ForCM", "15H", "15-0", "7", "0" }, list.Items.Cast<ListViewItem>()
