@@ -481,6 +481,7 @@ namespace Ralvirix.TorviNex
 
             m_UserFilePath = ini.GetString(Application.ProductName, "UserFilePath"
                                            , m_UserFilePath);
+            m_Password = ini.GetString(Application.ProductName, "Password", m_Password);
             // The right is recomputed here so that UpdateTabList in the constructor already uses
             // it.
             CheckUserRight();

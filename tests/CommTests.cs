@@ -49,6 +49,32 @@ namespace Ralvirix.TorviNex.Tests
         }
 
         [Fact]
+        public void ReadAllOnAPortThatCannotBeOpenedSaysSoOnce()
+        {
+            using (CameraStandIn camera = new CameraStandIn(eCameraType.STC_CL33))
+            {
+                new CInitFile().SetString("Comm", "PortName", camera.PortName + "-missing");
+                using (frmMain main = UiDriver.OpenMain())
+                {
+                    // A second dialog would be taken by the inner call, which fails when none opens.
+                    string text = null;
+                    Assert.Throws<InvalidOperationException>(() => UiDriver.WhenDialog(
+                        () => UiDriver.WhenDialog(() => UiDriver.Click(main, "btnReadAll"), f => { }),
+                        f => text = UiDriver.Field<string>(f, "msgbox_text")));
+                    Assert.Equal(Native.GetErrorMsg((uint)eCommCode.OpenError, ""), text);
+                }
+                // In CLAPI mode a library that is not there says the same.
+                new CInitFile().SetInt("Comm", "CLAPIMode", -1);
+                new CInitFile().SetString("Comm", "CLAPIName", "libmissing.so");
+                using (frmMain main = UiDriver.OpenMain())
+                {
+                    Assert.Equal("Error Message", Caption(() => UiDriver.Click(main, "btnReadAll")));
+                    Assert.False(main.HasRead);
+                }
+            }
+        }
+
+        [Fact]
         public void WithNoAnswerAutoAdjustGivesUpWithATimeout()
         {
             using (CameraStandIn camera = new CameraStandIn(eCameraType.STC_CL33))

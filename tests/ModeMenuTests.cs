@@ -14,7 +14,7 @@ namespace Ralvirix.TorviNex.Tests
         }
 
         [Fact]
-        public void WrongPasswordLeavesTheTabsAsTheyWere()
+        public void WrongPasswordLeavesTheTabsAsTheyWereAndIsKeptForTheNextStart()
         {
             using (frmMain main = UiDriver.OpenMain(eUserRight.Standard))
             {
@@ -29,6 +29,13 @@ namespace Ralvirix.TorviNex.Tests
                 Assert.Equal("WRONG", UiDriver.Field<string>(main, "m_Password"));
                 Assert.Equal(eUserRight.Standard, main.UserRight);
                 Assert.Equal(tabs, TabNames(main));
+                main.Close();
+            }
+            // The password is kept in the INI file and read back at the next start.
+            using (frmMain main = new frmMain())
+            {
+                Assert.Equal("WRONG", UiDriver.Field<string>(main, "m_Password"));
+                Assert.Equal(eUserRight.Standard, main.UserRight);
             }
         }
 

@@ -149,20 +149,29 @@ namespace Ralvirix.CommLib
     {
       return this.m_Port.IsOpen || this.m_SerialRef != IntPtr.Zero;
     }
+    /// <summary>Opens the port or the CLAPI library's port; a failure is shown like any other</summary>
     public UInt32 Open()
     {
+      UInt32 error = (UInt32)eCommCode.OpenError;
       try
       {
-        if (this.m_IsCLAPIMode) return this.mOpenCLAPI();
-        this.m_Port.PortName = this.m_PortName;
-        this.m_Port.ReadTimeout = this.m_Timeout;
-        this.m_Port.Open();
+        if (this.m_IsCLAPIMode) error = this.mOpenCLAPI();
+        else
+        {
+          this.m_Port.PortName = this.m_PortName;
+          this.m_Port.ReadTimeout = this.m_Timeout;
+          this.m_Port.Open();
+          error = (UInt32)eCommCode.NoError;
+        }
       }
       catch (Exception)
       {
-        return (UInt32)eCommCode.OpenError;
       }
-      return (UInt32)eCommCode.NoError;
+      if (error != (UInt32)eCommCode.NoError)
+      {
+        MessageBox.Show(Native.GetErrorMsg(error, "StCommMsg.dll"), "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+      }
+      return error;
     }
     /// <summary>Loads the library named by CLAPIName and opens its port CLAPIPortNo</summary>
     private UInt32 mOpenCLAPI()
