@@ -265,7 +265,10 @@ namespace Ralvirix.TorviNex
             {
                 // This assignment runs with m_NowDrawing false, so the restored EEPROM value is
                 // reported through UpdateSetting like a user edit.
-                Value = m_EEPROMValue;
+                if (Minimum <= m_EEPROMValue && m_EEPROMValue <= Maximum)
+                {
+                    Value = m_EEPROMValue;
+                }
             }
             else if (e.Shift)
             {

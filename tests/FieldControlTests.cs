@@ -146,6 +146,20 @@ namespace Ralvirix.TorviNex.Tests
             Set(setting.EEPROM, eField.A0013_0_04, -1);
             combo.UpdateDisplay(setting);
             Assert.Equal(Color.White, combo.BackColor);
+
+            // Escape brings back the EEPROM's value, but not one outside the box's range.
+            Field_NumericUpDown box = new Field_NumericUpDown { Field = eField.A0024_0_16 };
+            box.UpdateSetting += (s, e) => updates.Add(e.Value);
+            Set(setting.Register, eField.A0024_0_16, 100);
+            Set(setting.EEPROM, eField.A0024_0_16, 600);
+            box.UpdateDisplay(setting);
+            MethodInfo keyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance);
+            keyDown.Invoke(box, new object[] { new KeyEventArgs(Keys.Escape) });
+            Assert.Equal(100, box.Value);
+            Set(setting.EEPROM, eField.A0024_0_16, 200);
+            box.UpdateDisplay(setting);
+            keyDown.Invoke(box, new object[] { new KeyEventArgs(Keys.Escape) });
+            Assert.Equal(new[] { -8, 200 }, updates);
         }
     
         [Fact]
