@@ -20,14 +20,16 @@ namespace Ralvirix.TorviNex.Tests
                 tabs.SelectedTab = (System.Windows.Forms.TabPage)page.Parent;
 
                 // Write 2 bytes to the register, then read them and the EEPROM's firmware version.
+                // A line with an address past a byte is left out.
                 UiDriver.Field<TextBox>(page, "textBox").Text =
-                    "W, 0x00, 0x40, 0x02, 0x1234\r\nR, 0x00, 0x40, 0x02, 0\r\nR, 0x01, 0x02, 0x02, 0";
+                    "W, 0x00, 0x40, 0x02, 0x1234\r\nR, 0x00, 0x40, 0x02, 0\r\nR, 0x01, 0x02, 0x02, 0\r\nW, 0x00, 0x100, 0x01, 0";
                 UiDriver.Field<Button>(page, "btnTextBoxToListView").PerformClick();
                 UiDriver.Field<Button>(page, "btnSendToDevice").PerformClick();
 
                 byte[] register = camera.Memory(eDeviceCode.Register);
                 Assert.Equal(new byte[] { 0x12, 0x34 }, new[] { register[0x40], register[0x41] });
                 ListView list = UiDriver.Field<ListView>(page, "listViewData");
+                Assert.Equal(3, list.Items.Count);
                 Assert.Equal(new[] { "0x1234", "0x3125" },
                     new[] { list.Items[1].SubItems[5].Text, list.Items[2].SubItems[5].Text });
             }

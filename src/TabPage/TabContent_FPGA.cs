@@ -157,6 +157,8 @@ namespace Ralvirix.TorviNex.TabPage {
             AddItem(operation.Equals("R"), deviceCode, address, datalen, data);
           } catch (FormatException) {
             // 何もしない　※数値に変換できない行は無視する
+          } catch (OverflowException) {
+            // 何もしない　※範囲外の数値の行は無視する
           }
         }
       }
