@@ -874,6 +874,7 @@ namespace Ralvirix.TorviNex
                     , e.DataByteArray, timeout, isAck );
                 if (0 != rt)
                 {
+                    m_StComm.ProcAfterTransfer();
                     return rt;
                 }
             }
@@ -882,9 +883,14 @@ namespace Ralvirix.TorviNex
                 rt = m_StComm.WriteToDevice( (eDeviceCode)e.DeviceCode
                     , e.StartAddress, endAddr
                     , e.DataByteArray, timeout);
+                if (0 != rt)
+                {
+                    m_StComm.ProcAfterTransfer();
+                    return rt;
+                }
             }
-            // The after-transfer step always runs once the pre-transfer step has succeeded, and
-            // its result is what gets returned.
+            // The after-transfer step always runs once the pre-transfer step has succeeded. Its
+            // result is returned unless the transfer itself failed.
             rt = m_StComm.ProcAfterTransfer();
             return rt;
         }
