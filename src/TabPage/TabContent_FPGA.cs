@@ -82,13 +82,13 @@ namespace Ralvirix.TorviNex.TabPage {
       // Data(Hax)に数値を入力 ⇒ Data(Unsigned)に数値をセットする
       if (e.SubItem == LIST_VIEW_COL_DATA) {
         // The hex and unsigned decimal columns are kept in step, whichever one was edited.
-        uint writeDataSignd = Convert.ToUInt32(e.Item.SubItems[LIST_VIEW_COL_DATA].Text, 16);
-        e.Item.SubItems[LIST_VIEW_COL_DATA_UNSIGNED].Text = writeDataSignd.ToString();
+        uint data = Convert.ToUInt32(e.Item.SubItems[LIST_VIEW_COL_DATA].Text, 16);
+        e.Item.SubItems[LIST_VIEW_COL_DATA_UNSIGNED].Text = data.ToString();
 
       // Data(Unsigned)に数値を入力　⇒　Data(Hax)に数値をセットする
       } else if (e.SubItem == LIST_VIEW_COL_DATA_UNSIGNED) {
-        UInt32 readDataUnsigned = Convert.ToUInt32(e.Item.SubItems[LIST_VIEW_COL_DATA_UNSIGNED].Text);
-        e.Item.SubItems[LIST_VIEW_COL_DATA].Text = "0x" + readDataUnsigned.ToString("X04");
+        UInt32 data = Convert.ToUInt32(e.Item.SubItems[LIST_VIEW_COL_DATA_UNSIGNED].Text);
+        e.Item.SubItems[LIST_VIEW_COL_DATA].Text = "0x" + data.ToString("X04");
       }
     }
     #endregion
