@@ -872,27 +872,17 @@ namespace Ralvirix.TorviNex
                 rt = m_StComm.ReadFromDevice( (eDeviceCode)e.DeviceCode
                     , e.StartAddress, endAddr
                     , e.DataByteArray, timeout, isAck );
-                if (0 != rt)
-                {
-                    m_StComm.ProcAfterTransfer();
-                    return rt;
-                }
             }
             else
             {
                 rt = m_StComm.WriteToDevice( (eDeviceCode)e.DeviceCode
                     , e.StartAddress, endAddr
                     , e.DataByteArray, timeout);
-                if (0 != rt)
-                {
-                    m_StComm.ProcAfterTransfer();
-                    return rt;
-                }
             }
             // The after-transfer step always runs once the pre-transfer step has succeeded. Its
             // result is returned unless the transfer itself failed.
-            rt = m_StComm.ProcAfterTransfer();
-            return rt;
+            uint rtAfter = m_StComm.ProcAfterTransfer();
+            return 0 != rt ? rt : rtAfter;
         }
 
         #region Designer
